@@ -1,0 +1,20 @@
+using Google.Cloud.Firestore;
+
+namespace lormeza.Module
+{
+    /// <summary>
+    /// no is an int, so a document that stores it as text fails conversion. Missing, it reads as 0.
+    /// </summary>
+    [FirestoreData]
+    class Paper
+    {
+        [FirestoreProperty]
+        public string paper_code1 { get; set; }
+        [FirestoreProperty]
+        public string paper_code2 { get; set; }
+        [FirestoreProperty]
+        public string paper_code3 { get; set; }
+        [FirestoreProperty]
+        public int no { get; set; }
+    }
+}

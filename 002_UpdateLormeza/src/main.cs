@@ -1,0 +1,376 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Ionic.Zip;
+using Microsoft.Win32;
+
+namespace UpdateLormeza
+{
+	public class Main
+	{
+		public string ExePath = "aC:\\aselnoga\\";
+		public string ExeFile = "aC:\\aselnoga\\";
+		private bool IsClose = true;
+		private bool IsDown = false;
+		public string File0 = "update.txt";
+		public string File1 = "uuid.txt";
+		string downver = "0";
+		string FileList = "";
+		int downcnt = 0;
+		int maxcnt = 0;
+		string GV_UPGRADE_URL = "https://update-server.example/";
+		public Main(string ConnStr_)
+		{
+			bool aa_ = isduplicate_exe("lormeza");
+            bool bb_ = isduplicate_exe("UpdateLormeza");
+            if (aa_|| bb_)
+			{
+				MessageBox.Show("이미 SASAC 이 실행되어있습니다!");
+			}
+			else 
+			{
+				if (IsInternetConnected())
+                {
+                    kill_process();
+                    FirstCheck();
+                    while (IsClose)
+                    {
+                        Util.Delay(1000);
+                    }
+                }
+				else
+                {
+                    MessageBox.Show("인터넷연결을 확인 하세요!");
+                }
+			}
+		}
+		public void kill_process()
+		{
+			kill_process_do("lormeza");
+			kill_process_do("UpdateLormeza");
+			register_path();
+		}
+		private void FirstCheck()
+		{
+			try
+			{
+				ServicePointManager.Expect100Continue = true;
+				ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
+                var content = "";
+
+                using (System.Net.WebClient Client = new System.Net.WebClient())
+                {
+                    System.IO.Stream strm = Client.OpenRead(GV_UPGRADE_URL + File0);
+                    using (System.IO.StreamReader sr = new System.IO.StreamReader(strm))
+                    {
+                        content = sr.ReadToEnd();
+
+                        if (!content.Contains("code="))
+                        {
+                            System.Windows.Forms.MessageBox.Show("서버Url error  : " + GV_UPGRADE_URL + File0);                            
+                            return;
+                        }
+                        string[] tmpStr = content.Split(new string[] { "code=" }, StringSplitOptions.None);
+                        string[] tmpStr2 = tmpStr[1].Split(new string[] { "[url]" }, StringSplitOptions.None);
+                        downver = tmpStr2[0].Trim();
+                    }
+                }
+
+                ExePath = System.Windows.Forms.Application.StartupPath + @"\";
+				string[] aaa = content.Split(new string[] { "ExeFile=" }, StringSplitOptions.None);
+				string[] bbb = aaa[1].Split(new string[] { "[urlupdate]" }, StringSplitOptions.None);
+				ExeFile = bbb[0].Trim();
+
+				string[] ccc = content.Split(new string[] { "codeupdate=" }, StringSplitOptions.None);
+				string[] ddd = ccc[1].Split(new string[] { "[setupfile]" }, StringSplitOptions.None);
+				string aco = ddd[0].Trim();
+
+				string[] aaa2 = content.Split(new string[] { "ExeFileupdate=" }, StringSplitOptions.None);
+				string[] bbb2 = aaa2[1].Split(new string[] { "[updatever]" }, StringSplitOptions.None);
+				string ExeFile2 = bbb2[0].Trim();
+
+				string[] ccc2 = content.Split(new string[] { "setupname=" }, StringSplitOptions.None);
+				string[] ddd2 = ccc2[1].Split(new string[] { "[file]" }, StringSplitOptions.None);
+				string aco2 = ddd2[0].Trim();
+
+				var vvvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile2);
+
+				if (!aco.Equals(vvvv.FileVersion))
+				{
+					FileList = aco2;
+					IsDown = false;
+					btnUpdate_Click_proc();
+				}
+				else
+				{
+					if (File.Exists(ExePath + ExeFile))
+					{
+						var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+
+						if (downver.Equals(vvv.FileVersion))
+						{
+							IsClose = false;
+							Process.Start(ExePath + ExeFile);
+							return;
+						}
+					}
+					string[] ccc2s = content.Split(new string[] { "[file]" }, StringSplitOptions.None);
+					string[] ddd2s = ccc2s[1].Split(new string[] { "name=" }, StringSplitOptions.None);
+					string aco2s = ddd2s[1].Trim();
+					FileList = aco2s;
+					IsDown = true;
+					btnUpdate_Click_proc();
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message.ToString());
+			}
+		}
+		void btnUpdate_Click_proc()
+		{
+			downcnt = 0;
+			string[] files = FileList.Split(new string[] { "," }, StringSplitOptions.None);
+			maxcnt = files.Length;
+			if (files.Length> 0)
+			{
+
+				for (int j = 0; j < files.Length; j++)
+				{
+					var t1 = btnUpdate_Do(files[j]);
+
+					Util.Delay(300);
+				}
+			}
+		}
+		public async Task<bool> btnUpdate_Do(string file)
+		{
+			bool isdp = false;
+			try
+			{
+
+				using (WebClient fileDownloader = new WebClient())
+				{
+					string tmpSetupPath = Path.Combine(ExePath, file);
+
+					fileDownloader.QueryString.Add("file", file);
+					fileDownloader.DownloadProgressChanged += fileDownloader_DownloadProgressChanged;
+					fileDownloader.DownloadFileCompleted += fileDownloader_DownloadFileCompleted;
+					fileDownloader.DownloadFileAsync(new Uri(GV_UPGRADE_URL + file), tmpSetupPath, tmpSetupPath);
+
+					isdp = true;
+				}
+
+			}
+			catch (Exception ex)
+			{
+				isdp = false;
+                System.Windows.Forms.MessageBox.Show("오류 : " + ex.Message);
+			}
+			return isdp;
+		}
+		void fileDownloader_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
+		{
+			string file = (sender as WebClient).QueryString["file"];
+
+			string file2 = ExePath + file;
+			string tmpSetupPath = ExePath + file.Substring(0, file.Length - 4);
+			if (file.Contains(".exe"))
+			{
+                System.Windows.Forms.MessageBox.Show("업데이트할자료가 있습니다.프로그램을 다시 설치 합니다!");
+				Process.Start(ExePath + file);
+				IsClose = false;
+			}
+			else
+			{
+				ExtractZipByIonic(file2, tmpSetupPath);
+			}
+		}
+		public void ExtractZipByIonic(string zipPath, string destinationPath)
+		{
+			try
+			{
+				if (!Directory.Exists(destinationPath)) Directory.CreateDirectory(destinationPath);
+
+				using (ZipFile zip = new ZipFile(zipPath))
+				{
+
+					for (int i = 0; i < zip.Entries.Count; i++)
+					{
+						ZipEntry e = zip[i];
+
+						byte[] txtByte = Encoding.GetEncoding("IBM437").GetBytes(zip[i].FileName);
+						string s = Encoding.GetEncoding("euc-kr").GetString(txtByte);
+						zip[i].FileName = s;
+
+						if (File.Exists(destinationPath +"\\" + s))
+						{
+							File.Delete(destinationPath + "\\" + s);
+						}
+
+						e.Extract(destinationPath, ExtractExistingFileAction.OverwriteSilently);
+					}
+				}
+
+				downcnt++;
+				if (downcnt.Equals(maxcnt))
+				{
+					Lanunch_Exe();
+				}
+			}
+			catch (Exception ex)
+			{
+                System.Windows.Forms.MessageBox.Show(ex.Message + "\r\n압축 해제 실패");
+			}
+		}
+		void fileDownloader_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+		{
+		}
+
+		private void Lanunch_Exe()
+		{
+			if (File.Exists(ExePath + ExeFile))
+			{
+				var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+				if (downver.Equals(vvv.FileVersion))
+				{
+					Process.Start(ExePath + ExeFile);
+					IsClose = false;
+					return;
+				}
+			}
+			if (IsDown)
+			{
+				var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+				if (downver.Equals(vvv.FileVersion))
+				{
+					Process.Start(ExePath + ExeFile);
+					IsClose = false;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Procedure  :  kill Processor
+		/// </summary>
+		/// <param name="exename"> eve,evet,src..</param>
+		public void kill_process_do(string exename)
+		{
+			Process[] aProcess = Process.GetProcessesByName(exename);
+			if (aProcess.Length != 0)
+			{
+				Process aProc = Process.GetCurrentProcess();
+
+				foreach (Process p in aProcess)
+				{
+					if (p.Id != aProc.Id)
+						p.Kill();
+				}
+			}
+		}
+
+		/// <summary>
+		/// Procedure  :  Duplicate Processor
+		/// </summary>
+		/// <param name="exename"> eve,evet,src..</param>
+		public bool isduplicate_exe(string exename)
+		{
+			bool aaa = false;
+			Process[] aProcess = Process.GetProcessesByName(exename);
+			if (aProcess.Length != 0)
+			{
+				Process aProc = Process.GetCurrentProcess();
+
+				foreach (Process p in aProcess)
+				{
+					if (p.Id != aProc.Id)
+					{
+						aaa = true;
+						return aaa;
+					}
+				}
+			}
+			return aaa;
+		}
+		/// <summary>
+		/// Procedure  : Register exe path
+		/// </summary>
+		public void register_path()
+		{
+			string ExePath2 = System.Windows.Forms.Application.StartupPath + @"\";
+            try
+			{
+				RegistryKey regkey;
+				regkey = Registry.CurrentUser.CreateSubKey(@"Software").CreateSubKey(@"lormeza");
+				regkey.SetValue("path", ExePath2);
+				regkey.Close();
+			}
+			catch (Exception ex)
+			{
+
+			}
+			proc_delete(ExePath2);
+		}
+
+		public void proc_delete(string ExePath_)
+		{
+			string exzip = ExePath_ + "BinA.zip";
+			string exzip2 = ExePath_ + "ReadExcel.zip";
+			string exzip3 = ExePath_ + "ReadExcel2.zip";
+			if (File.Exists(exzip))
+			{
+				File.Delete(exzip);
+			}
+			if (File.Exists(exzip2))
+			{
+				File.Delete(exzip2);
+			}
+			if (File.Exists(exzip3))
+			{
+				File.Delete(exzip3);
+			}
+		}
+		/// <summary>
+		/// Procedure  : 인터넷 접속 Check
+		/// </summary>
+		/// 
+		public bool IsInternetConnected()
+		{
+			try
+			{ 
+				WebClient webClient = new WebClient();
+				string s;
+				s = webClient.DownloadString("http://www.msftncsi.com/ncsi.txt");          // DNS Service down check
+
+				if (s != "Microsoft NCSI")
+				{
+					return false;
+				}
+
+				IPHostEntry hostEntry = null;
+				hostEntry = Dns.GetHostEntry("dns.msftncsi.com");
+
+				if (hostEntry.AddressList.Count() < 0 || hostEntry.AddressList[0].ToString() != "131.107.255.255")
+				{   // DNS Service down check2
+					return false;
+				}
+
+			}
+			catch (Exception ex)
+			{
+				Debug.WriteLine(ex);
+				return false;
+			}
+			return true;
+		}
+
+
+	}
+}
