@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using static lormeza.Module2;
+using lormeza.Module2;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Windows.Forms;
 

@@ -5,15 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static lormeza.ModuleFS;
-using RALMEREX;
-using static lormeza.MSSql_BaseInfo;
 using static lormeza.Util;
 using Google.Cloud.Firestore;
 using DevExpress.XtraEditors;
-using static lormeza.dbconn;
 using lormeza.ExcelClass;
-using static lormeza.UtilExcelSp;
 
 namespace lormeza
 {

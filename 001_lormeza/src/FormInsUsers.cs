@@ -8,7 +8,7 @@ using Google.Cloud.Firestore;
 using Firebase.Auth;
 using Newtonsoft.Json;
 
-using static lormeza.Module;
+using lormeza.Module;
 
 
 namespace lormeza

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static lormeza.FireStorageFileTransfer;
 using static lormeza.Util;
 
 namespace lormeza
