@@ -106,6 +106,7 @@ namespace lormeza
             return list.Count;
         }
 
+        /// <summary>A write reports false when it fails (Update_Field_* on a missing document), as the forms check.</summary>
         static async Task<bool> Try(Func<Task> write)
         {
             try
@@ -113,9 +114,8 @@ namespace lormeza
                 await write();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show("error=>" + ex.Message);
                 return false;
             }
         }
