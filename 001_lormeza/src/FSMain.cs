@@ -46,6 +46,7 @@ namespace lormeza
         internal static List<Cust> sCust = new List<Cust>();
         internal static List<Emp> sEmp = new List<Emp>(), sEmpH = new List<Emp>();
         internal static List<RptTable> sRptTable = new List<RptTable>();
+        internal static List<ReportA> sReportA = new List<ReportA>();
 
         // ---- session ----
 
@@ -232,6 +233,23 @@ namespace lormeza
             await Fill(sRptTable, database.Collection("RptTable").Document(div).Collection(div));
             return true;
         }
+
+        /// <summary>Daily reports of one type (every type when programid is empty) dated dt1..dt2 (yyyyMMdd), into sReportA.</summary>
+        static async Task<bool> GetReports(DocumentReference ws, string coll, string programid, string dt1, string dt2)
+        {
+            await Fill(sReportA, ws.Collection(coll), r => (programid.Length == 0 || r.programid == programid)
+                && string.CompareOrdinal(r.dt, dt1) >= 0 && string.CompareOrdinal(r.dt, dt2) <= 0);
+            return true;
+        }
+
+        public static Task<bool> GetAllDocuments_Report0(string worksummaryid, string programid, string dt1, string dt2) =>
+            GetReports(WorkSum(get_areauser(), "groups", "worksummary", worksummaryid), "Report0", programid, dt1, dt2);
+
+        public static Task<bool> GetAllDocuments_ReportA(string worksummaryid, string programid, string dt1, string dt2) =>
+            GetReports(WorkSum(worksummaryid), "ReportA", programid, dt1, dt2);
+
+        public static Task<bool> GetAllDocuments_ReportA_all(string worksummaryid, string dt1, string dt2) =>
+            GetReports(WorkSum(worksummaryid), "ReportA", "", dt1, dt2);
 
         // ---- writes ----
 

@@ -61,14 +61,17 @@ namespace lormeza.Tests
         [InlineData("work", "work_desc")]
         [InlineData("stepw", "stepw_desc")]
         [InlineData("goods", "goods_nm")]
+        [InlineData("ReportA", "field4")]
         public async Task ProjectRecordsRoundTrip(string coll, string field)
         {
             Func<Task<int>> get = () => coll == "work" ? FSMain.GetAllDocuments_work(FSMain.get_areauser(), "groups", "worksummary", "ws1", "")
                 : coll == "stepw" ? FSMain.GetAllDocuments_stepw(FSMain.get_areauser(), "groups", "worksummary", "ws1")
-                : FSMain.GetAllDocuments_goods1(FSMain.get_areauser(), "groups", "worksummary", "ws1");
-            Func<string> read = () => coll == "work" ? FSMain.sWork[0].work_desc : coll == "stepw" ? FSMain.sStepw[0].stepw_desc : FSMain.sGoods[0].goods_nm;
+                : coll == "goods" ? FSMain.GetAllDocuments_goods1(FSMain.get_areauser(), "groups", "worksummary", "ws1")
+                : FSMain.GetAllDocuments_ReportA("ws1", "Rpt01", "20240101", "20240131").ContinueWith(t => FSMain.sReportA.Count);
+            Func<string> read = () => coll == "work" ? FSMain.sWork[0].work_desc : coll == "stepw" ? FSMain.sStepw[0].stepw_desc
+                : coll == "goods" ? FSMain.sGoods[0].goods_nm : FSMain.sReportA[0].field4;
 
-            Assert.True(await AddRecord(coll, "ws1", "k1", new Dictionary<string, object> { { "fullkey", "k1" }, { field, "철근 배근" } }));
+            Assert.True(await AddRecord(coll, "ws1", "k1", new Dictionary<string, object> { { "fullkey", "k1" }, { "programid", "Rpt01" }, { "dt", "20240105" }, { field, "철근 배근" } }));
             Assert.Equal(1, await get());
             Assert.Equal("철근 배근", read());
 
@@ -79,6 +82,17 @@ namespace lormeza.Tests
 
             Assert.True(await FSMain.Del_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", "ws1", coll, "k1"));
             Assert.Equal(0, await get());
+        }
+
+        [Fact]
+        public async Task ReportsAreReadForTheirTypeAndDateRange()
+        {
+            foreach (var (key, pid, dt) in new[] { ("a", "Rpt01", "20240105"), ("b", "Rpt02", "20240105"), ("c", "Rpt01", "20240201") })
+                await AddRecord("ReportA", "ws1", key, new Dictionary<string, object> { { "fullkey", key }, { "programid", pid }, { "dt", dt } });
+            await FSMain.GetAllDocuments_ReportA("ws1", "Rpt01", "20240101", "20240131");
+            Assert.Equal(new[] { "a" }, FSMain.sReportA.Select(r => r.fullkey));
+            await FSMain.GetAllDocuments_ReportA_all("ws1", "20240101", "20240131");
+            Assert.Equal(new[] { "a", "b" }, FSMain.sReportA.Select(r => r.fullkey));
         }
 
         [Fact]
