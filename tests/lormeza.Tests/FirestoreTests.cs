@@ -151,6 +151,26 @@ namespace lormeza.Tests
         }
 
         [Fact]
+        public async Task ProjectListCacheIsWrittenOnceAndReadBack()
+        {
+            FSMain.ExePath = data + "/";
+            Directory.CreateDirectory(Path.Combine(data, "biz", "Json"));
+            FSMain.IsCache = true;
+            await AddProject("ws1", "사옥신축");
+            var json = new JSON.FSJson("biz", "ws1", "worksummary");
+            try
+            {
+                Assert.False(await json.Check_Json_worksummary("worksummary"));
+                Assert.True(File.Exists(Path.Combine(data, "biz", "Json", "worksummary_ws1.json")));
+                Assert.True(await json.Check_Json_worksummary("worksummary"));
+                var dt = new System.Data.DataTable();
+                Assert.True(json.ReadJson_worksummary(ref dt));
+                Assert.Equal("사옥신축", dt.Rows[0]["w01_business_name"]);
+            }
+            finally { FSMain.IsCache = false; }
+        }
+
+        [Fact]
         public async Task LoginInitSeedsAnEmptyStoreWithTheReadOnlyConfig()
         {
             FSMain.FirestoreMain_init();
