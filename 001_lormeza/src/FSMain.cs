@@ -64,7 +64,7 @@ namespace lormeza
         public static string get_workdayimg2(string s) =>
             s.Contains("토목") ? "^to" : s.Contains("기계") ? "^ki" : "";
 
-        public static string get_dateTime(DateTimePicker dtp) => dtp.Value.ToString("yyyyMMdd");
+        public static string get_dateTime(DateTimePicker dtp) => dtp.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>Opens the store for the login screen and fills it from the shipped seed when it is empty.</summary>
         public static void FirestoreMain_init()
