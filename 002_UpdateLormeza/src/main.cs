@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -25,7 +26,7 @@ namespace UpdateLormeza
 		string FileList = "";
 		int downcnt = 0;
 		int maxcnt = 0;
-		string GV_UPGRADE_URL = "https://update-server.example/";
+		string GV_UPGRADE_URL = ConfigurationManager.AppSettings["UpgradeUrl"];
 		public Main(string ConnStr_)
 		{
 			bool aa_ = isduplicate_exe("lormeza");
@@ -75,6 +76,7 @@ namespace UpdateLormeza
                         if (!content.Contains("code="))
                         {
                             System.Windows.Forms.MessageBox.Show("서버Url error  : " + GV_UPGRADE_URL + File0);                            
+                            IsClose = false;
                             return;
                         }
                         string[] tmpStr = content.Split(new string[] { "code=" }, StringSplitOptions.None);
@@ -132,6 +134,7 @@ namespace UpdateLormeza
 			catch (Exception ex)
 			{
 				MessageBox.Show(ex.Message.ToString());
+				IsClose = false;
 			}
 		}
 		void btnUpdate_Click_proc()
@@ -347,7 +350,7 @@ namespace UpdateLormeza
 			{ 
 				WebClient webClient = new WebClient();
 				string s;
-				s = webClient.DownloadString("http://www.msftncsi.com/ncsi.txt");          // DNS Service down check
+				s = webClient.DownloadString(ConfigurationManager.AppSettings["NcsiUrl"]);          // DNS Service down check
 
 				if (s != "Microsoft NCSI")
 				{
@@ -355,9 +358,9 @@ namespace UpdateLormeza
 				}
 
 				IPHostEntry hostEntry = null;
-				hostEntry = Dns.GetHostEntry("dns.msftncsi.com");
+				hostEntry = Dns.GetHostEntry(ConfigurationManager.AppSettings["NcsiDns"]);
 
-				if (hostEntry.AddressList.Count() < 0 || hostEntry.AddressList[0].ToString() != "131.107.255.255")
+				if (hostEntry.AddressList.Count() < 0 || hostEntry.AddressList[0].ToString() != ConfigurationManager.AppSettings["NcsiAddress"])
 				{   // DNS Service down check2
 					return false;
 				}
