@@ -148,6 +148,12 @@ public class Boxes : MarshalByRefObject
         }
 
         [Fact]
+        public void MissingUpdateTxtShowsTheErrorAndEnds()
+        {
+            Assert.Contains("404", Assert.Single(RunUpdater()));
+        }
+
+        [Fact]
         public void UnreachableConnectionCheckShowsInternetMessage()
         {
             server.Stop();
