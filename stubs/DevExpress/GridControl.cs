@@ -38,11 +38,11 @@ namespace DevExpress.XtraGrid
             };
             Controls.Add(Grid);
             Grid.CellFormatting += (s, e) => View?.OnCellFormatting(e);
+            Grid.CellPainting += (s, e) => View?.OnCellPainting(e);
             Grid.CurrentCellChanged += (s, e) => View?.OnGridCurrentCellChanged();
-            Grid.SelectionChanged += (s, e) => View?.OnGridSelectionChanged();
-            Grid.CellClick += (s, e) => View?.OnGridCellClick(e.RowIndex, e.ColumnIndex);
-            Grid.ColumnHeaderMouseClick += (s, e) => View?.OnGridCellClick(-1, e.ColumnIndex);
+            Grid.CellMouseDown += (s, e) => View?.OnGridMouseDown(e.RowIndex, e.ColumnIndex);
             Grid.DataBindingComplete += (s, e) => View?.PushToGrid();
+            Grid.SizeChanged += (s, e) => View?.PushToGrid();
             Grid.DoubleClick += (s, e) => mainView?.RaiseDoubleClick(e);
             Grid.DataError += (s, e) => e.ThrowException = false;
         }

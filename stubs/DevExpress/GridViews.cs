@@ -38,6 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
         IBindingList bound;
         int focused = InvalidRowHandle;
         readonly SortedSet<int> selected = new SortedSet<int>();
+        int anchor = -1;
         bool syncing;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
@@ -94,7 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool EditableOn => true;
         internal virtual int CheckBoxWidth => 30;
         internal virtual bool CheckAllInHeader => false;
-        internal virtual void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isSelected, bool isFocused) { }
+        internal virtual void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isFocused) { }
 
         bool IsShown => GridControl != null && GridControl.MainView == this;
 
@@ -154,7 +155,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 g.Columns.Clear();
                 if (CheckBoxSelectOn)
-                    g.Columns.Add(new DataGridViewCheckBoxColumn
+                    g.Columns.Add(new DataGridViewTextBoxColumn
                     {
                         Name = CheckColumnName,
                         HeaderText = "",
@@ -172,7 +173,10 @@ namespace DevExpress.XtraGrid.Views.Base
             PushToGrid();
         }
 
-        /// <summary>Shows the focused and selected rows on the DataGridView.</summary>
+        /// <summary>
+        /// Moves the DataGridView to the focused row. Selected rows are painted by this view (OnCellFormatting),
+        /// since the DataGridView resets its own selection whenever it rebinds.
+        /// </summary>
         internal void PushToGrid()
         {
             if (!IsShown) return;
@@ -181,66 +185,93 @@ namespace DevExpress.XtraGrid.Views.Base
             syncing = true;
             try
             {
-                var column = g.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible && c.Name != CheckColumnName);
-                if (focused >= 0 && column != null) g.CurrentCell = g.Rows[focused].Cells[column.Index];
-                else if (focused < 0) g.CurrentCell = null;
-                var shown = new HashSet<int>(GetSelectedRows());
-                foreach (DataGridViewRow row in g.Rows) row.Selected = shown.Contains(row.Index);
+                // Mono's DataGridView cannot scroll to a row while it shows none (no size yet): the grid pushes again when sized.
+                if (focused >= 0 && g.DataSource != null && g.DisplayedRowCount(false) > 0)
+                    ((CurrencyManager)g.BindingContext[g.DataSource]).Position = focused;
             }
             finally { syncing = false; }
             g.Invalidate();
         }
 
-        bool UserChange => !syncing && IsShown && GridControl.Grid.ContainsFocus;
-
+        /// <summary>The user moved to another row with the keyboard or the mouse.</summary>
         internal void OnGridCurrentCellChanged()
         {
-            if (!UserChange) return;
-            int row = GridControl.Grid.CurrentCellAddress.Y;
+            var g = GridControl.Grid;
+            if (syncing || !g.ContainsFocus) return;
+            int row = g.CurrentCellAddress.Y;
             if (row < 0 || row == focused) return;
             int prev = focused;
             focused = row;
+            if (!CheckBoxSelectOn && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
+            {
+                selected.Clear();
+                selected.Add(row);
+            }
+            g.Invalidate();
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, row));
         }
 
-        internal void OnGridSelectionChanged()
-        {
-            if (!UserChange) return;
-            if (CheckBoxSelectOn) { PushToGrid(); return; }
-            selected.Clear();
-            foreach (DataGridViewRow row in GridControl.Grid.SelectedRows) selected.Add(row.Index);
-        }
-
-        /// <summary>A click on the check box column ticks or unticks a row; on its header, every row.</summary>
-        internal void OnGridCellClick(int row, int column)
+        /// <summary>
+        /// A click on a row: with several rows selectable Ctrl adds or removes it and Shift adds the rows up to it;
+        /// on the check box column it ticks or unticks the row, on that column's header every row.
+        /// </summary>
+        internal void OnGridMouseDown(int row, int column)
         {
             var g = GridControl.Grid;
-            if (!CheckBoxSelectOn || column < 0 || g.Columns[column].Name != CheckColumnName) return;
-            if (row >= 0)
+            bool onCheck = CheckBoxSelectOn && column >= 0 && g.Columns[column].Name == CheckColumnName;
+            var keys = Control.ModifierKeys;
+            if (row < 0)
             {
-                if (!selected.Remove(row)) selected.Add(row);
-            }
-            else if (CheckAllInHeader)
-            {
+                if (!onCheck || !CheckAllInHeader) return;
                 if (selected.Count == RowCount) selected.Clear();
                 else for (int i = 0; i < RowCount; i++) selected.Add(i);
             }
-            PushToGrid();
+            else if (onCheck)
+            {
+                if (!selected.Remove(row)) selected.Add(row);
+            }
+            else if (CheckBoxSelectOn) return;
+            else if (MultiSelectOn && (keys & Keys.Control) != 0)
+            {
+                if (!selected.Remove(row)) selected.Add(row);
+            }
+            else if (MultiSelectOn && (keys & Keys.Shift) != 0 && anchor >= 0)
+            {
+                for (int i = Math.Min(anchor, row); i <= Math.Max(anchor, row) && i < RowCount; i++) selected.Add(i);
+            }
+            else
+            {
+                selected.Clear();
+                selected.Add(row);
+            }
+            if (row >= 0 && (keys & Keys.Shift) == 0) anchor = row;
+            g.Invalidate();
         }
 
         internal void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex < 0) return;
+            if (e.RowIndex < 0 || e.RowIndex >= RowCount) return;
             var g = GridControl.Grid;
-            bool isSelected = MultiSelectOn ? selected.Contains(e.RowIndex) : e.RowIndex == focused;
-            if (g.Columns[e.ColumnIndex].Name == CheckColumnName)
-            {
-                e.Value = isSelected;
-                e.FormattingApplied = true;
-                return;
-            }
+            bool isSelected = e.RowIndex == focused || MultiSelectOn && selected.Contains(e.RowIndex);
             var column = Columns[g.Columns[e.ColumnIndex].DataPropertyName];
-            if (column != null) FormatCell(e, column, isSelected, e.RowIndex == focused);
+            if (column != null) FormatCell(e, column, e.RowIndex == focused);
+            if (isSelected) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor;
+            else e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+            if (isSelected) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor;
+            else e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+        }
+
+        /// <summary>Draws the check box column: ticked for the selected rows.</summary>
+        internal void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            var g = GridControl.Grid;
+            if (e.ColumnIndex < 0 || g.Columns[e.ColumnIndex].Name != CheckColumnName) return;
+            bool ticked = e.RowIndex >= 0 ? selected.Contains(e.RowIndex) : RowCount > 0 && selected.Count == RowCount;
+            if (e.RowIndex < 0 && !CheckAllInHeader) return;
+            e.PaintBackground(e.ClipBounds, false);
+            var box = new System.Drawing.Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            ControlPaint.DrawCheckBox(e.Graphics, box, ticked ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+            e.Handled = true;
         }
     }
 }
@@ -290,7 +321,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override int CheckBoxWidth => OptionsSelection.CheckBoxSelectorColumnWidth;
         internal override bool CheckAllInHeader => OptionsSelection.ShowCheckBoxSelectorInColumnHeader != DefaultBoolean.False;
 
-        internal override void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isSelected, bool isFocused)
+        internal override void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isFocused)
         {
             var grid = GridControl.Grid;
             var rowLook = isFocused ? Appearance.FocusedRow : grid.ContainsFocus ? Appearance.SelectedRow : Appearance.HideSelectionRow;
