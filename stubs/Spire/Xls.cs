@@ -212,7 +212,8 @@ namespace Spire.Xls.Collections
             }
         }
 
-        public Worksheet Add(string name) => new Worksheet(owner, owner.Book.CreateSheet(name));
+        /// <summary>Adding a name that is already there gives that sheet (callers add, then copy into it).</summary>
+        public Worksheet Add(string name) => this[name] ?? new Worksheet(owner, owner.Book.CreateSheet(name));
         public void Remove(string name) => this[name].Remove();
         public void Remove(IWorksheet sheet) => ((Worksheet)sheet).Remove();
 
