@@ -96,7 +96,7 @@ namespace lormeza
                 edtEventKey = edtEventKey.Distinct().ToList();
                 for (int s = 0; s < edtEventKey.Count; s++)
                 {
-                    List<TextBox> t = Util.GetControlByName<TextBox>(this, edtEventKey[s]);
+                    List<TextBox> t = Util.GetControlByName<TextBox>(this, edtEventKey[s], true);
                     // This assumes exactly one control has this name. Only the first match is
                     // read.
                     docData.Add(edtEventKey[s].ToString(), t[0].Text.ToString());
@@ -104,7 +104,7 @@ namespace lormeza
                 medtEventKey = medtEventKey.Distinct().ToList();
                 for (int s = 0; s < medtEventKey.Count; s++)
                 {
-                    List<MaskedTextBox> t = Util.GetControlByName<MaskedTextBox>(this, medtEventKey[s]);
+                    List<MaskedTextBox> t = Util.GetControlByName<MaskedTextBox>(this, medtEventKey[s], true);
                     docData.Add(medtEventKey[s].ToString(), t[0].Text.ToString());
                 }
 
@@ -135,7 +135,7 @@ namespace lormeza
 
         private void button2_Click(object sender, EventArgs e)
         {
-            using (FormInsUserSub form = new FormInsUserSub())
+            using (FormInsUserSub form = new FormInsUserSub { para_etc = "leader2" })
                 form.ShowDialog();
         }
 

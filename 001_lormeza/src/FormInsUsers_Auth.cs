@@ -136,7 +136,7 @@ namespace lormeza
         void btnClose_do()
         {
             add_ini("Login", "email", email.Text.Trim(), FSMain.ExePath + "opt.ini");
-            add_ini("Login", "passwd", password.Text.Trim(), FSMain.ExePath + "opt.ini");
+            add_ini("Login", "password", password.Text.Trim(), FSMain.ExePath + "opt.ini");
             DialogResult = DialogResult.OK;
             Close();
         }

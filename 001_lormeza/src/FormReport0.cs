@@ -1031,15 +1031,6 @@ namespace lormeza
 
             if (SetGrid_ReportTypeA(""))
             {
-                if (rb1.Checked)
-                {
-                    FSMain.BusiDiv = "1";
-                }
-
-                if (rb2.Checked)
-                {
-                    FSMain.BusiDiv = "2";
-                }
                 // The range is saved for the next switch to range mode.
                 Util.add_ini("Login", "fdt1", fdt1_, FSMain.ExePath + "opt.ini");
                 Util.add_ini("Login", "fdt2", fdt2_, FSMain.ExePath + "opt.ini");

@@ -304,7 +304,7 @@ namespace lormeza
             // hidden, and the named buttons below are hidden again explicitly.
             if (FSMain.BusiDiv3.Equals("2"))
             {
-                List<Button> b = Util.GetControlByName_all<Button>(this);
+                List<Button> b = Util.GetControlByName_all<Button>(this, "", true);
                 for (int i = 0; i < b.Count; i++)
                 {
                     b[i].Visible = false;
@@ -560,7 +560,7 @@ namespace lormeza
                     edtEventKey = edtEventKey.Distinct().ToList();
                     for (int i = 0; i < edtEventKey.Count; i++)
                     {
-                        List<TextBox> c = Util.GetControlByName<TextBox>(this, edtEventKey[i]);
+                        List<TextBox> c = Util.GetControlByName<TextBox>(this, edtEventKey[i], true);
                         // c[0] assumes a control with exactly this name exists. The control's
                         // current text is sent, not the text it had when first changed.
                         _new.Add(edtEventKey[i], c[0].Text);
@@ -571,7 +571,7 @@ namespace lormeza
                     comEventKey = comEventKey.Distinct().ToList();
                     for (int i = 0; i < comEventKey.Count; i++)
                     {
-                        List<ComboBox> c = Util.GetControlByName<ComboBox>(this, comEventKey[i]);
+                        List<ComboBox> c = Util.GetControlByName<ComboBox>(this, comEventKey[i], true);
                         _new.Add(comEventKey[i], c[0].Text);
                     }
 
