@@ -57,7 +57,7 @@ namespace lormeza
             {
                 var loaded = new TaskCompletionSource<bool>();
                 AsyncCompletedEventHandler done = null;
-                ProgressChangedEventHandler step = (s, e) => Bar(bar).Report(e.ProgressPercentage);
+                ProgressChangedEventHandler step = (s, e) => bar.Value = e.ProgressPercentage;
                 done = (s, e) =>
                 {
                     pb.LoadCompleted -= done;
@@ -84,7 +84,8 @@ namespace lormeza
             return Download(folder, tName, InputFile, null);
         }
 
-        /// <summary>Writes folder/tName to InputFile for the caller to show; updatefolder/updatefield name the record it belongs to.</summary>
+        /// <summary>Writes folder/tName to InputFile for the caller to show. updatefolder/updatefield are not used: nothing in the
+        /// program reads a record under them.</summary>
         public static Task<string> Do_Download_urlupdate(PictureBox pb, ProgressBar bar, string folder, string tName, string InputFile,
             string updatefolder, string updatefield)
         {
