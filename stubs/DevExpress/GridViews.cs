@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid.Views.Base
         PropertyDescriptorCollection props;
         IBindingList bound;
         int focused = InvalidRowHandle;
+        object focusedItem;
         readonly SortedSet<int> selected = new SortedSet<int>();
         int anchor = -1;
         bool syncing;
@@ -107,6 +108,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (handle >= n) handle = n - 1;
             int prev = focused;
             focused = handle;
+            focusedItem = handle >= 0 ? list[handle] : null;
             if (!CheckBoxSelectOn && handle >= 0)
             {
                 selected.Clear();
@@ -131,14 +133,18 @@ namespace DevExpress.XtraGrid.Views.Base
             selected.Clear();
             int prev = focused;
             focused = InvalidRowHandle;
+            focusedItem = null;
             BuildGridColumns();
             if (RowCount > 0) SetFocused(0);
             else if (prev != InvalidRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, InvalidRowHandle));
         }
 
+        /// <summary>Rows added or removed keep a row focused; after a sort the focused data row keeps the focus.</summary>
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             int n = RowCount;
+            int moved = e.ListChangedType == ListChangedType.Reset && focusedItem != null ? list.IndexOf(focusedItem) : -1;
+            if (moved >= 0 && moved != focused) { SetFocused(moved); return; }
             selected.RemoveWhere(i => i >= n);
             if (focused == InvalidRowHandle && n > 0) SetFocused(0);
             else if (focused >= n) SetFocused(n > 0 ? n - 1 : InvalidRowHandle);
@@ -202,6 +208,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row < 0 || row == focused) return;
             int prev = focused;
             focused = row;
+            focusedItem = list[row];
             if (!CheckBoxSelectOn && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
             {
                 selected.Clear();
