@@ -23,6 +23,9 @@ namespace lormeza
         private void FormMain_Load(object sender, EventArgs e)
         {
             showPro.close("login");
+            // The group the session works in: that of the Users record the login read (the
+            // leader's own, or the leader's of a 감리원등's assignment).
+            FSMain.Fgr_cd = FSMain.Susers.gr_cd;
             // Staff logins (감리원등) do not see the company and master-data screens.
             if (FSMain.BusiDiv3.Equals("2"))
             {
