@@ -1,6 +1,7 @@
 using Firebase.Storage;
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -38,7 +39,8 @@ namespace lormeza
                 form.folder = folder;
                 form.fName = fName;
                 form.tName = tName;
-                form.InputFile = InputFile;
+                // The picture saved by FormProgress goes through GDI+, which takes only the platform's separator.
+                form.InputFile = InputFile.Replace('\\', Path.DirectorySeparatorChar);
                 form.IsMes = IsMes;
                 return form.ShowDialog() == DialogResult.OK;
             }

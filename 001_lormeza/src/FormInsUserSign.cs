@@ -66,7 +66,7 @@ namespace lormeza
             if (pictureBox1.Image != null && fName.Length > 1)
             {
                 FireStoreUpload.file_updownload("upload", pictureBox, subDir, fName, fileS, "", false, "", true);
-                string fileT = @"C:\lormeza\info\" + fileS;
+                string fileT = FSMain.ExePath + @"info\" + fileS;
                 File.Copy(fName, fileT, true);
                 return;
             }
@@ -86,7 +86,7 @@ namespace lormeza
         {
             string subDir = "signs";
             string fileS = FSMain.Femail + ext;
-            string fileT = @"C:\lormeza\info\" + fileS;
+            string fileT = FSMain.ExePath + @"info\" + fileS;
 
             if (tag.Equals("down"))
             {
@@ -109,7 +109,7 @@ namespace lormeza
         {
             string subDir = "signs";
             string fileS = FSMain.Femail + @".png";
-            string fileT = @"C:\lormeza\info\" + fileS;
+            string fileT = FSMain.ExePath + @"info\" + fileS;
             FireStoreUpload.file_updownload("delete", pictureBox1, subDir, fName, fileS, fileT, false, "", true);
             pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
             try
