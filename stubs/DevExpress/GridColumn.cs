@@ -29,16 +29,15 @@ namespace DevExpress.XtraGrid.Columns
         internal string Caption { get; }
         internal ColumnView View { get; set; }
 
-        public bool Visible { get => visible; set { visible = value; if (Shown != null) Shown.Visible = value; } }
+        /// <summary>Only visible columns are put on the DataGridView: Mono's scrolls sideways over hidden ones.</summary>
+        public bool Visible { get => visible; set { visible = value; View?.BuildGridColumns(); } }
 
         /// <summary>Columns share the grid's width in proportion to their widths.</summary>
-        public int Width { get => width; set { width = value; if (Shown != null) Shown.FillWeight = Weight; } }
+        public int Width { get => width; set { width = value; View?.LayoutColumns(); } }
 
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; View?.BuildGridColumns(); } }
-
-        float Weight => width < 1 ? 1 : width;
 
         internal DataGridViewColumn CreateShown()
         {
@@ -54,9 +53,7 @@ namespace DevExpress.XtraGrid.Columns
             c.Name = FieldName;
             c.DataPropertyName = FieldName;
             c.HeaderText = Caption;
-            c.Visible = visible;
             c.MinimumWidth = 2;
-            c.FillWeight = Weight;
             c.SortMode = DataGridViewColumnSortMode.Automatic;
             Shown = c;
             ApplyAppearance();

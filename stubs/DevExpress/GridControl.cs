@@ -34,7 +34,6 @@ namespace DevExpress.XtraGrid
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 BackgroundColor = SystemColors.Window,
                 EnableHeadersVisualStyles = false,
-                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
             };
             Controls.Add(Grid);
             Grid.CellFormatting += (s, e) => View?.OnCellFormatting(e);
@@ -42,7 +41,7 @@ namespace DevExpress.XtraGrid
             Grid.CurrentCellChanged += (s, e) => View?.OnGridCurrentCellChanged();
             Grid.CellMouseDown += (s, e) => View?.OnGridMouseDown(e.RowIndex, e.ColumnIndex);
             Grid.DataBindingComplete += (s, e) => View?.PushToGrid();
-            Grid.SizeChanged += (s, e) => View?.PushToGrid();
+            Grid.SizeChanged += (s, e) => { View?.LayoutColumns(); View?.PushToGrid(); };
             Grid.DoubleClick += (s, e) => mainView?.RaiseDoubleClick(e);
             Grid.DataError += (s, e) => e.ThrowException = false;
         }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
         object focusedItem;
         readonly SortedSet<int> selected = new SortedSet<int>();
         int anchor = -1;
-        bool syncing;
+        bool syncing, checkBoxShown;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
 
@@ -109,7 +109,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focused;
             focused = handle;
             focusedItem = handle >= 0 ? list[handle] : null;
-            if (!CheckBoxSelectOn && handle >= 0)
+            if (MultiSelectOn && !CheckBoxSelectOn && handle >= 0)
             {
                 selected.Clear();
                 selected.Add(handle);
@@ -156,6 +156,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!IsShown) return;
             var g = GridControl.Grid;
             object source = GridControl.DataSource;
+            // Check boxes start unticked: rows selected before they were switched on are not kept.
+            if (CheckBoxSelectOn && !checkBoxShown) selected.Clear();
+            checkBoxShown = CheckBoxSelectOn;
             syncing = true;
             try
             {
@@ -170,13 +173,34 @@ namespace DevExpress.XtraGrid.Views.Base
                         Width = CheckBoxWidth,
                         SortMode = DataGridViewColumnSortMode.NotSortable,
                     });
-                foreach (GridColumn c in Columns) g.Columns.Add(c.CreateShown());
+                foreach (GridColumn c in Columns)
+                {
+                    c.Shown = null;
+                    if (c.Visible) g.Columns.Add(c.CreateShown());
+                }
                 g.ReadOnly = !EditableOn;
                 g.MultiSelect = MultiSelectOn;
                 if (!ReferenceEquals(g.DataSource, source)) g.DataSource = source;
             }
             finally { syncing = false; }
+            LayoutColumns();
             PushToGrid();
+        }
+
+        /// <summary>
+        /// The visible columns share the grid's width in proportion to their Width. Their sum stays inside the
+        /// grid, since Mono's DataGridView scrolls sideways to a column it does not show whole.
+        /// </summary>
+        internal void LayoutColumns()
+        {
+            if (!IsShown) return;
+            var g = GridControl.Grid;
+            var shown = Columns.Where(c => c.Shown != null).ToList();
+            int space = g.ClientSize.Width - 4 - (CheckBoxSelectOn ? CheckBoxWidth : 0);
+            if (g.ColumnHeadersHeight + RowCount * g.RowTemplate.Height > g.ClientSize.Height) space -= SystemInformation.VerticalScrollBarWidth;
+            double total = shown.Sum(c => Math.Max(c.Width, 1));
+            if (space <= 0 || total <= 0) return;
+            foreach (var c in shown) c.Shown.Width = Math.Max(c.Shown.MinimumWidth, (int)(space * Math.Max(c.Width, 1) / total));
         }
 
         /// <summary>
@@ -209,7 +233,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int prev = focused;
             focused = row;
             focusedItem = list[row];
-            if (!CheckBoxSelectOn && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
+            if (MultiSelectOn && !CheckBoxSelectOn && (Control.ModifierKeys & (Keys.Control | Keys.Shift)) == 0)
             {
                 selected.Clear();
                 selected.Add(row);
@@ -261,7 +285,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var g = GridControl.Grid;
             bool isSelected = e.RowIndex == focused || MultiSelectOn && selected.Contains(e.RowIndex);
             var column = Columns[g.Columns[e.ColumnIndex].DataPropertyName];
-            if (column != null) FormatCell(e, column, e.RowIndex == focused);
+            FormatCell(e, column, e.RowIndex == focused);
             if (isSelected) e.CellStyle.BackColor = e.CellStyle.SelectionBackColor;
             else e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
             if (isSelected) e.CellStyle.ForeColor = e.CellStyle.SelectionForeColor;
@@ -334,7 +358,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var rowLook = isFocused ? Appearance.FocusedRow : grid.ContainsFocus ? Appearance.SelectedRow : Appearance.HideSelectionRow;
             if (rowLook.Options.UseBackColor) e.CellStyle.SelectionBackColor = rowLook.BackColor;
             e.CellStyle.SelectionForeColor = rowLook.ForeColor.IsEmpty ? e.CellStyle.ForeColor : rowLook.ForeColor;
-            if (RowCellStyle == null) return;
+            if (RowCellStyle == null || column == null) return;
             var look = new AppearanceObject();
             RowCellStyle(this, new RowCellStyleEventArgs(e.RowIndex, column, e.Value, look));
             if (look.Font != null) e.CellStyle.Font = look.Font;
