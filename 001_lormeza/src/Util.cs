@@ -280,6 +280,9 @@ namespace lormeza
 
             sDir = FSMain.ExePath + folder + "\\PDFDay5";
             if (!Directory.Exists(sDir)) { Directory.CreateDirectory(sDir); }
+
+            sDir = FSMain.ExePath + folder + "\\PDFDay";
+            if (!Directory.Exists(sDir)) { Directory.CreateDirectory(sDir); }
         }
 
         /// <summary>
