@@ -46,6 +46,7 @@ namespace lormeza
         internal static List<Cust> sCust = new List<Cust>();
         internal static List<Emp> sEmp = new List<Emp>(), sEmpH = new List<Emp>();
         internal static List<RptTable> sRptTable = new List<RptTable>();
+        internal static List<ReportA> sReportA = new List<ReportA>();
 
         // ---- session ----
 
@@ -63,7 +64,7 @@ namespace lormeza
         public static string get_workdayimg2(string s) =>
             s.Contains("토목") ? "^to" : s.Contains("기계") ? "^ki" : "";
 
-        public static string get_dateTime(DateTimePicker dtp) => dtp.Value.ToString("yyyyMMdd");
+        public static string get_dateTime(DateTimePicker dtp) => dtp.Value.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
         /// <summary>Opens the store for the login screen and fills it from the shipped seed when it is empty.</summary>
         public static void FirestoreMain_init()
@@ -106,6 +107,7 @@ namespace lormeza
             return list.Count;
         }
 
+        /// <summary>A write reports false when it fails (Update_Field_* on a missing document), as the forms check.</summary>
         static async Task<bool> Try(Func<Task> write)
         {
             try
@@ -113,9 +115,8 @@ namespace lormeza
                 await write();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                MessageBox.Show("error=>" + ex.Message);
                 return false;
             }
         }
@@ -232,6 +233,23 @@ namespace lormeza
             await Fill(sRptTable, database.Collection("RptTable").Document(div).Collection(div));
             return true;
         }
+
+        /// <summary>Daily reports of one type (every type when programid is empty) dated dt1..dt2 (yyyyMMdd), into sReportA.</summary>
+        static async Task<bool> GetReports(DocumentReference ws, string coll, string programid, string dt1, string dt2)
+        {
+            await Fill(sReportA, ws.Collection(coll), r => (programid.Length == 0 || r.programid == programid)
+                && string.CompareOrdinal(r.dt, dt1) >= 0 && string.CompareOrdinal(r.dt, dt2) <= 0);
+            return true;
+        }
+
+        public static Task<bool> GetAllDocuments_Report0(string worksummaryid, string programid, string dt1, string dt2) =>
+            GetReports(WorkSum(get_areauser(), "groups", "worksummary", worksummaryid), "Report0", programid, dt1, dt2);
+
+        public static Task<bool> GetAllDocuments_ReportA(string worksummaryid, string programid, string dt1, string dt2) =>
+            GetReports(WorkSum(worksummaryid), "ReportA", programid, dt1, dt2);
+
+        public static Task<bool> GetAllDocuments_ReportA_all(string worksummaryid, string dt1, string dt2) =>
+            GetReports(WorkSum(worksummaryid), "ReportA", "", dt1, dt2);
 
         // ---- writes ----
 
