@@ -181,6 +181,27 @@ namespace lormeza.Tests
             Assert.Equal("2024.01.05", Cell(b, "03C_공사감리기록대장_1", 11, 1));
             Assert.Equal("굴착 깊이 확인", Cell(b, "03C_공사감리기록대장_1", 12, 6));
         }
+        // J57 (비상주, from FormReportA): the register's Excel lists the day records of its type in the project's Report folder.
+        [Fact]
+        public void RegisterExcelListsTheRecords()
+        {
+            Project("groups");
+            Under("groups", "ReportA", "20240105100000_Rpt03E", Rec<ReportA>("programid", "Rpt03E", "dt", "20240105", "fullkey", "20240105100000_Rpt03E",
+                "field1", "20240105", "field2", "기초 철근 검측", "field3", "적합", "field4", "김감리"));
+            FSMain.GetAllDocuments_worksum("t01", "groups", "worksummary").Wait();
+            FSMain.GetAllDocuments_ReportA(Ws, "Rpt03E", "20240101", "20241231").Wait();
+            var x = new ExcelSpire
+            {
+                ProgramID = "03E", Title = "03E_검측요청서처리대장", Title2 = "일자,내용,비고,확인", FieldNM = "list2", FieldNMVal = new[] { "일자", "내용", "비고", "확인" },
+                div3Val = new[] { "1", "2", "3", "4" }, worksum = FSMain.sWorksummary[0], business_name = Biz, pdf__ = "EXCEL", ShowExcel = false,
+            };
+            x.fmReport0List(x.Title);
+
+            XSSFWorkbook b = Xlsx(dir + Biz + "/Report/03E_검측요청서처리대장/03E_검측요청서처리대장대장.xlsx");
+            Assert.Equal("기초 철근 검측", Cell(b, "03E_검측요청서처리대장_1", 6, 2));
+            Assert.Null(b.GetSheet("03E_검측요청서처리대장"));
+        }
+
         // J62 (비상주, PDF): 공사감리일지 makes one page per day of work and merges them.
         [Fact]
         public void DailyLogPdfHasOnePagePerDay()

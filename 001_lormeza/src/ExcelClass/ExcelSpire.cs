@@ -1456,10 +1456,6 @@ namespace lormeza.ExcelClass
             OriginalFile = FSMain.ExePath + "ReadExcel\\" + Title + ".xlsx";
             InputFile = FSMain.ExePath + business_name + "\\Report\\" + Title + "\\" + Title + "대장.xlsx";
             Util.CreateDir_Business_Rpt(business_name, Title, "");
-            if (!pdf__.Equals("PDF"))
-            {
-                InputFile = getRptNM(workid_, "XLS");
-            }
             Util.FileCopy(OriginalFile, InputFile);
             workbook = new Workbook();
             // Loaded as the 2013 format to match the save format below.

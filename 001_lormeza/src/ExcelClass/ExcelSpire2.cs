@@ -1199,12 +1199,6 @@ namespace lormeza.ExcelClass
             OriginalFile = FSMain.ExePath + @"ReadExcel2\" + Title + ".xlsx";
             InputFile = FSMain.ExePath + business_name + @"\Report\" + Title + @"\" + Title + "대장" + ".xlsx";
             Util.CreateDir_Business_Rpt(business_name, Title, "");
-            InputFilePDF = getRptNM(workid_, "PDF");
-
-            if (!pdf__.Equals("PDF"))
-            {
-                InputFile = getRptNM(workid_, "XLS");
-            }
             Util.FileCopy(OriginalFile, InputFile);
 
             workbook = new Spire.Xls.Workbook();
