@@ -10,6 +10,7 @@ namespace AxWMPLib
     public class AxWindowsMediaPlayer : Control, ISupportInitialize, WMPLib.IWMPControls
     {
         private string url = "";
+        private bool opened;
 
         public AxWindowsMediaPlayer()
         {
@@ -28,13 +29,17 @@ namespace AxWMPLib
             set { url = value ?? ""; Ctlcontrols.play(); }
         }
 
-        public void close() { url = ""; Show("Closed"); }
+        public void close() { url = ""; opened = false; Show("Closed"); }
 
-        void WMPLib.IWMPControls.play() { if (url.Length > 0) Show(File.Exists(url) ? "Playing" : "Media not found"); }
+        void WMPLib.IWMPControls.play()
+        {
+            opened = url.Length > 0 && File.Exists(url);
+            if (url.Length > 0) Show(opened ? "Playing" : "Media not found");
+        }
 
-        void WMPLib.IWMPControls.stop() { if (url.Length > 0) Show("Stopped"); }
+        void WMPLib.IWMPControls.stop() { if (opened) Show("Stopped"); }
 
-        void WMPLib.IWMPControls.pause() { if (url.Length > 0) Show("Paused"); }
+        void WMPLib.IWMPControls.pause() { if (opened) Show("Paused"); }
 
         private void Show(string state)
         {
