@@ -95,6 +95,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual bool CheckBoxSelectOn => false;
         internal virtual bool EditableOn => true;
         internal virtual int CheckBoxWidth => 30;
+        internal virtual int RowHeightOn => -1;
         internal virtual bool CheckAllInHeader => false;
         internal virtual void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isFocused) { }
 
@@ -177,6 +178,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     c.Shown = null;
                     if (c.Visible) g.Columns.Add(c.CreateShown());
+                }
+                if (RowHeightOn > 0 && g.RowTemplate.Height != RowHeightOn)
+                {
+                    g.RowTemplate.Height = RowHeightOn;
+                    foreach (DataGridViewRow row in g.Rows) row.Height = RowHeightOn;
                 }
                 g.ReadOnly = !EditableOn;
                 g.MultiSelect = MultiSelectOn;
@@ -334,13 +340,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight
         {
             get => rowHeight;
-            set
-            {
-                rowHeight = value;
-                if (GridControl == null || value < 1) return;
-                GridControl.Grid.RowTemplate.Height = value;
-                foreach (DataGridViewRow row in GridControl.Grid.Rows) row.Height = value;
-            }
+            set { rowHeight = value; BuildGridColumns(); }
         }
 
         /// <summary>The rows here are never grouped, so every row is already shown.</summary>
@@ -350,6 +350,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool CheckBoxSelectOn => MultiSelectOn && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
         internal override bool EditableOn => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
         internal override int CheckBoxWidth => OptionsSelection.CheckBoxSelectorColumnWidth;
+        internal override int RowHeightOn => rowHeight;
         internal override bool CheckAllInHeader => OptionsSelection.ShowCheckBoxSelectorInColumnHeader != DefaultBoolean.False;
 
         internal override void FormatCell(DataGridViewCellFormattingEventArgs e, GridColumn column, bool isFocused)
