@@ -40,7 +40,6 @@ namespace lormeza.Tests
             FSMain.Susers = new Users { name = "김건축" };
         }
 
-
         public void Dispose() => Directory.Delete(dir, true);
 
         /// <summary>Every text field of T empty (the generators read them all), then the given name/value pairs.</summary>
@@ -181,6 +180,7 @@ namespace lormeza.Tests
             Assert.Equal("2024.01.05", Cell(b, "03C_공사감리기록대장_1", 11, 1));
             Assert.Equal("굴착 깊이 확인", Cell(b, "03C_공사감리기록대장_1", 12, 6));
         }
+
         // J57 (비상주, from FormReportA): the register's Excel lists the day records of its type in the project's Report folder.
         [Fact]
         public void RegisterExcelListsTheRecords()
