@@ -1143,6 +1143,8 @@ namespace lormeza
             exc.FieldNMVal = FieldNMVal;
             exc.worksum = FSMain.sWorksummary[worksummaryid_index];
             exc.business_name = businame_;
+            exc.SaveFolder = FSMain.ExePath + businame_ + "\\Report\\" + aTitle;
+            exc.pdfshow = true;
             exc.pdf__ = "PDF";
             exc.fmReport0List_PDF(aTitle);
         }
