@@ -32,12 +32,13 @@ namespace DevExpress.XtraPdfViewer
         {
             foreach (var p in pages) { Controls.Remove(p); p.Image?.Dispose(); p.Dispose(); }
             pages.Clear();
-            file = filePath;
+            // The program's paths use '\'; the page and text tools take this system's separator.
+            file = filePath.Replace('\\', Path.DirectorySeparatorChar);
             string dir = Path.Combine(Path.GetTempPath(), "pdfviewer-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             try
             {
-                Run("pdftoppm", "-png -r 96 \"" + filePath + "\" \"" + Path.Combine(dir, "p") + "\"");
+                Run("pdftoppm", "-png -r 96 \"" + file + "\" \"" + Path.Combine(dir, "p") + "\"");
                 int y = 8;
                 foreach (var png in Directory.GetFiles(dir, "*.png").OrderBy(f => f.Length).ThenBy(f => f, StringComparer.Ordinal))
                 {
