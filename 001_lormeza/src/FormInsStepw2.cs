@@ -144,8 +144,8 @@ namespace lormeza
             }
             
             // A new record starts with today as both its start and end date.
-            dfilenameUri1.Text = DateTime.Now.ToString("yyyy-MM-dd");
-            dfilenameUri2.Text = DateTime.Now.ToString("yyyy-MM-dd");
+            dfilenameUri1.Value = DateTime.Today;
+            dfilenameUri2.Value = DateTime.Today;
             filenameUri1.Text = Util.CondateTimePicker_String(dfilenameUri1, "yyyy-mm-dd");
             filenameUri2.Text = Util.CondateTimePicker_String(dfilenameUri2, "yyyy-mm-dd");
             // This line runs before the first await. A project index of -1 therefore throws into

@@ -68,8 +68,8 @@ namespace lormeza.Module
             // Every tag btnNew passes is longer than three characters, so each of them is written.
             if (aKong.Length > 3)
             {
-                dfilenameUri1.Text = DateTime.Now.ToString("yyyy-MM-dd");
-                dfilenameUri2.Text = DateTime.Now.ToString("yyyy-MM-dd");
+                dfilenameUri1.Value = DateTime.Today;
+                dfilenameUri2.Value = DateTime.Today;
 
                 filenameUri1.Text = Util.CondateTimePicker_String(dfilenameUri1, "yyyy-mm-dd");
                 filenameUri2.Text = Util.CondateTimePicker_String(dfilenameUri2, "yyyy-mm-dd");
