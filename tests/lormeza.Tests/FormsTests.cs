@@ -523,5 +523,81 @@ namespace lormeza.Tests
             Click(rpt, "btnDeleteSub");
             Assert.Contains("선택을 먼저 하고 삭제 하세요", messages);
         }
+
+        [Fact]
+        public void J28_BuildingNamesComeBackFromThePerBuildingEditor()
+        {
+            AddProject("p1", "사옥신축");
+            var ws = Open(new FormWorkSummary());
+            dialog = f =>
+            {
+                if (!(f is FormFindWorkSumC)) return false;
+                Click(f, "btnApply", 0);
+                return true;
+            };
+            Click(ws, "btn_w34_desc");
+            Assert.Equal("A동,B동", C<TextBox>(ws, "w34_desc").Text);
+        }
+
+        [Fact]
+        public void J30_OverviewPhotoUploadNeedsAChosenImage()
+        {
+            AddProject("p1", "사옥신축");
+            Click(Open(new FormWorkSummary()), "btnUpload");
+            Assert.Contains("이미지를 선택한후 업로드 바랍니다", messages);
+        }
+
+        [Fact]
+        public void J51_SingleTradeOutputNeedsASelectedItem()
+        {
+            Click(Work(), "btnExcelSingle");
+            Assert.Contains("1개이상 선택하여야 합니다.", messages);
+        }
+
+        [Fact]
+        public void J53_AttachmentDeleteNeedsAListedFile()
+        {
+            var main = Main2();
+            Click(main, "btnInsWork2_check");
+            Click(Util.YNFrom("FormInsWork2_check"), "btnDeleteSub");
+            Assert.Contains("선택을 먼저 하고 삭제 하세요", messages);
+        }
+
+        [Fact]
+        public void J68_HelpOpensTheHelpPdfAtTheTopicsPage()
+        {
+            string pdf = FSMain.ExePath + "BinA/sasacpmhelp.pdf";
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sasacpmhelp.pdf"), pdf);
+            string page = null;
+            dialog = f =>
+            {
+                if (!(f is FormPDF)) return false;
+                int n = ((DevExpress.XtraPdfViewer.PdfViewer)F(f, "pdfViewer1")).CurrentPageNumber;
+                var p = Process.Start(new ProcessStartInfo("pdftotext", $"-f {n} -l {n} -enc UTF-8 {pdf} -") { RedirectStandardOutput = true, UseShellExecute = false, StandardOutputEncoding = System.Text.Encoding.UTF8 });
+                page = p.StandardOutput.ReadToEnd();
+                f.Close();
+                return true;
+            };
+            var w = Work();
+            Click(w, "btnHelp", 3000);
+            Assert.Contains("공사감리", page);
+            handled.Clear();
+            typeof(FormInsWork).GetMethod("lb_filename1_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { C<Label>(w, "lb_filename1"), null });
+            Pump(3000);
+            Assert.Contains("동명", page);
+            Assert.DoesNotContain("동명칭", page);
+        }
+
+        [Fact]
+        public void J61_FormMain2LoadsTheDailyRecordsBeforeTheOutputScreen()
+        {
+            FSMain.sWorkDay.Clear();
+            var main = Main2();
+            FSMain.Add_Document_with_CustomID_4(Area, Gr, "groups2", Gr, "worksummary", "p2", "workday", "20240105_가설공사", new Dictionary<string, object> {
+                { "workid", "20240105_가설공사" }, { "kong_key", "20240105" }, { "filename1", "1동" }, { "filename7", "건축" } }).Wait();
+            Click(main, "btnSelReport2", 2000);
+            Assert.NotNull(Util.YNFrom("FormSelReport2"));
+            Assert.Equal("20240105_가설공사", FSMain.sWorkDay.Single().workid);
+        }
     }
 }
