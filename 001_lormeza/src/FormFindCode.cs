@@ -38,12 +38,12 @@ namespace lormeza
         private async void FormFindCode_Load(object sender, EventArgs e)
         {
             _no.Visible = numbers();
-            string[] picked = (code2() ?? "").Split(',').Select(s => (s.Contains("N") ? "N" : "") + Util.ToInt32(s.Replace("N", "").Trim())).ToArray();
+            string[] picked = (code2() ?? "").Split(',').Where(s => s.Trim().Length > 0).Select(s => (s.Contains("N") ? "N" : "") + Util.ToInt32(s.Replace("N", "").Trim())).ToArray();
             foreach (string[] r in await get_rows())
             {
                 if (code() != null && !code().Equals(r[0])) continue;
                 string no = Util.ToInt32(r[1]).ToString();
-                bool yes = numbers() ? picked.Contains(no) : (code2() ?? "").Contains(r[3]);
+                bool yes = numbers() ? picked.Contains(no) : !string.IsNullOrEmpty(r[3]) && (code2() ?? "").Contains(r[3]);
                 bool nono = numbers() && picked.Contains("N" + no);
                 dataGridView1.Rows.Add(yes, nono, r[1], r[2], r[3]);
             }
