@@ -599,5 +599,40 @@ namespace lormeza.Tests
             Assert.NotNull(Util.YNFrom("FormSelReport2"));
             Assert.Equal("20240105_가설공사", FSMain.sWorkDay.Single().workid);
         }
+
+        [Fact]
+        public void FormMainOpensEachOfItsScreens()
+        {
+            AddProject("p1", "사옥신축");
+            var main = Open(new FormMain());
+            Until(() => C<ComboBox>(main, "worksumDiv").SelectedIndex == 0);
+            foreach (var (button, name) in new[] { ("btnWorkSummary", "FormWorkSummary"), ("btnInsWork", "FormInsWork"), ("btnInsStepw", "FormInsStepw"),
+                ("btnInsGoods", "FormInsGoods"), ("btnReport0", "FormReport0"), ("btnGroup", "FormGroup"), ("btnInsCust", "FormInsCust"), ("btnInsRptTable", "FormInsRptTable") })
+            {
+                Assert.True(Until(() => C<Button>(main, button).Enabled), button);
+                Click(main, button, 1500);
+                Form f = Util.YNFrom(name);
+                Assert.True(f != null && f.Visible, name);
+                f.Close();
+                Pump();
+            }
+        }
+
+        [Fact]
+        public void FormMain2OpensEachOfItsScreens()
+        {
+            var main = Main2();
+            foreach (var (button, name) in new[] { ("btnWorkSummary2", "FormWorkSummary2"), ("btnInsStepw2", "FormInsStepw2"), ("btnInsGoods2", "FormInsGoods2"),
+                ("btnInsWork2_check", "FormInsWork2_check"), ("btnReportA", "FormReportA"), ("btnSelReport2", "FormSelReport2"), ("btnSelPhoto2", "FormSelPhoto2"),
+                ("btnGroup", "FormGroup"), ("btnInsCust", "FormInsCust"), ("btnInsRptTable", "FormInsRptTable") })
+            {
+                Assert.True(Until(() => C<Button>(main, button).Enabled), button);
+                Click(main, button, 1500);
+                Form f = Util.YNFrom(name);
+                Assert.True(f != null && f.Visible, name);
+                f.Close();
+                Pump();
+            }
+        }
     }
 }
