@@ -298,6 +298,8 @@ namespace lormeza.Tests
         [Fact]
         public void J32_ProjectStaffAreSavedAsEmpRecords()
         {
+            string staff = Account("staff@mail.test", "seo02_2_김감리");
+            FSMain.Fuserid = Gr;
             AddProject("p1", "사옥신축");
             var ws = Open(new FormWorkSummary());
             dialog = f =>
@@ -307,6 +309,8 @@ namespace lormeza.Tests
                 var row = C<DataGridView>(f, "dataGridView1").Rows[0];
                 row.Cells[1].Value = "건축감리원";
                 row.Cells[2].Value = "김감리";
+                row.Cells[3].Value = "staff@mail.test";
+                row.Cells[4].Value = "abc123";
                 Click(f, "btnPost", 0);
                 Until(() => messages.Contains("저장되었습니다."));
                 Click(f, "btnClose", 0);
@@ -317,6 +321,8 @@ namespace lormeza.Tests
             Assert.Equal("p1", emp["worksummaryid"]);
             Assert.Equal(Gr, emp["gr_cd"]);
             Assert.Equal("김감리", emp["emp_name"]);
+            // The staff member's own account, by which his 감리원등 login finds this record (J05).
+            Assert.Equal(staff, emp["emp_loginid"]);
             Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)F(ws, "gridViewt")).RowCount);
         }
 
