@@ -85,7 +85,7 @@ namespace UpdateLormeza
                     }
                 }
 
-                ExePath = System.Windows.Forms.Application.StartupPath + @"\";
+                ExePath = System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar; // the started program needs its path in this system's form
 				string[] aaa = content.Split(new string[] { "ExeFile=" }, StringSplitOptions.None);
 				string[] bbb = aaa[1].Split(new string[] { "[urlupdate]" }, StringSplitOptions.None);
 				ExeFile = bbb[0].Trim();

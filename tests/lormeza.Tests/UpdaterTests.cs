@@ -57,7 +57,7 @@ namespace lormeza.Tests
         void WriteUpdateTxt(string code)
         {
             string setupVersion = FileVersionInfo.GetVersionInfo(Path.Combine(app, "UpdateLormeza.exe")).FileVersion;
-            File.WriteAllText(Path.Combine(site, "update.txt"), code + "\r\nExeFile=BinA\\lormeza.exe[urlupdate]\r\n"
+            File.WriteAllText(Path.Combine(site, "update.txt"), code + "\r\nExeFile=BinA/lormeza.exe[urlupdate]\r\n"
                 + $"codeupdate={setupVersion}[setupfile]\r\nExeFileupdate=UpdateLormeza.exe[updatever]\r\nsetupname=setup.exe[file]\r\nname=BinA.zip");
         }
 
