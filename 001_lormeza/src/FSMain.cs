@@ -69,7 +69,7 @@ namespace lormeza
         /// <summary>Opens the store for the login screen and fills it from the shipped seed when it is empty.</summary>
         public static void FirestoreMain_init()
         {
-            database = FirestoreDb.Create("lormeza");
+            database = FirestoreDb.Create(FireStoreUpload.ProjectId);
             string seed = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed", "firestore-seed.json");
             if (database.Collection("config").GetSnapshotAsync().Result.Count > 0 || !File.Exists(seed)) return;
             var docs = Newtonsoft.Json.JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, object>>>(File.ReadAllText(seed));
