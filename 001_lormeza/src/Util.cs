@@ -664,7 +664,7 @@ namespace lormeza
 
         public static void set_initialDir_PDF(string path)
         {
-            Add_Text(FSMain.ExePath + "openinit.txt", path);
+            Add_Text2(FSMain.ExePath + "openinit.txt", path);
         }
 
         public static void set_initialDir_Rpt_PDF(string path)

@@ -8,6 +8,7 @@ namespace lormeza.Tests
     {
         // J71: opt.ini settings go through kernel32's ini calls (the native stand-in, mapped in by lormeza's
         // config) and come back through read_ini and read_str; a missing key gives read_ini's default.
+        // The last picture folder is kept in openinit.txt.
         [Fact]
         public void SettingWrittenToOptIniIsReadBackAndMissingKeyGivesTheDefault()
         {
@@ -25,6 +26,11 @@ namespace lormeza.Tests
             Assert.Equal("20240305 감리", Util.read_str("Report", "workdt", "0", 132, ini));
             Assert.Equal("1", Util.read_ini("Login", "password", "1", 132, ini).ToString());
             Assert.Equal("", Util.read_str("Login", "password", "1", 132, ini));
+
+            // The picture dialogs' last folder (openinit.txt) comes back whole.
+            FSMain.ExePath = dir + "/";
+            Util.set_initialDir_PDF("/x/pics1");
+            Assert.Equal("/x/pics1", Util.get_initialDir_PDF());
         }
     }
 }
