@@ -80,7 +80,10 @@ namespace Google.Cloud.Firestore
     {
         internal CollectionReference(FirestoreDb db, string path) : base(db, path) { }
         public string Id => Path.Substring(Path.LastIndexOf('/') + 1);
-        public DocumentReference Document(string path) => new DocumentReference(Database, Path + "/" + path.Trim('/'));
+        /// <summary>An empty document id is refused, as the service's client refuses it.</summary>
+        public DocumentReference Document(string path) => path.Trim('/').Length == 0
+            ? throw new ArgumentException("A document path must be a non-empty string.", nameof(path))
+            : new DocumentReference(Database, Path + "/" + path.Trim('/'));
     }
 
     public sealed class DocumentReference
