@@ -64,15 +64,16 @@ namespace lormeza.Tests
             Rec<Work>(new[] { "workid", day + "_" + kong + "_1동", "kong", kong, "kong_key", day, "fullkey", day + "_" + kong + "_1동", "filename1", "1동", "floor", "지상1층" }.Concat(kv).ToArray()));
 
         /// <summary>The 비상주 report screen (FormSelReport) after its load: project, work items, staff and parties.</summary>
-        ExcelSpire Report1(string pdf, string title)
+        ExcelSpire Report1(string pdf, string title, bool texts = true)
         {
             FSMain.GetAllDocuments_worksum("t01", "groups", "worksummary").Wait();
             FSMain.GetAllDocuments_work("t01", "groups", "worksummary", Ws, "").Wait();
             FSMain.GetAllDocuments_emp(Ws, "").Wait();
             FSMain.GetAllDocuments_Cust().Wait();
             FSMain.GetAllDocuments_stepw("t01", "groups", "worksummary", Ws).Wait();
-            FSMain.Add_Document_with_CustomID_2("doc", "nonstate", "super", "가설공사_001",
-                Rec<Super>("super_code1", "가설공사", "super_code2", "001", "super_code4", "규준틀", "super_code5", "규준틀 위치 확인")).Wait();
+            if (texts)
+                FSMain.Add_Document_with_CustomID_2("doc", "nonstate", "super", "가설공사_001",
+                    Rec<Super>("super_code1", "가설공사", "super_code2", "001", "super_code4", "규준틀", "super_code5", "규준틀 위치 확인")).Wait();
             FSMain.GetAll_Query_SuperAll("nonstate");
             return new ExcelSpire
             {
@@ -165,6 +166,8 @@ namespace lormeza.Tests
 
         static string Cell(XSSFWorkbook b, string sheet, int row, int col) => b.GetSheet(sheet).GetRow(row - 1).GetCell(col - 1).StringCellValue;
 
+        static string Text(XSSFWorkbook b, string sheet, int row, int col) => b.GetSheet(sheet).GetRow(row - 1)?.GetCell(col - 1)?.StringCellValue ?? "";
+
         // J61 (비상주): 공사감리기록대장 lists one row per day of work with the project header.
         [Fact]
         public void DailyRecordRegisterListsEachDayOfWork()
@@ -202,15 +205,16 @@ namespace lormeza.Tests
             Assert.Null(b.GetSheet("03E_검측요청서처리대장"));
         }
 
-        // J62 (비상주, PDF): 공사감리일지 makes one page per day of work and merges them.
+        // J62 (비상주, PDF): 공사감리일지 makes one page per day of work and merges them, also while no checklist
+        // texts are stored for the answers.
         [Fact]
         public void DailyLogPdfHasOnePagePerDay()
         {
             Project("groups");
             Emp("e1", "건축감리원", "김감리", "20240101", "20241231");
-            Work("20240105", "가설공사", "work_desc", "기준점 확인");
+            Work("20240105", "가설공사", "work_desc", "기준점 확인", "filename3", "1");
             Work("20240106", "토공사", "work_desc", "굴착 깊이 확인");
-            ExcelSpire x = Report1("PDF", "공사감리일지");
+            ExcelSpire x = Report1("PDF", "공사감리일지", false);
             x.fmInsWork_kong_check_day("03C_공사감리일지");
 
             Assert.Equal(2, Pages(outDir + "/" + Biz + "_1동_03C_공사감리일지.PDF"));
@@ -258,9 +262,10 @@ namespace lormeza.Tests
         {
             Project("groups");
             Work("20240105", "가설공사", "filename", "배치도", "work_desc", "기준점 확인");
-            Directory.CreateDirectory(dir + Biz + "/image");
+            // The Image folder that 사진선택 (J50) and 사진동기화 (J58) fill.
+            Directory.CreateDirectory(dir + Biz + "/Image");
             using (var bmp = new System.Drawing.Bitmap(64, 48))
-                bmp.Save(dir + Biz + "/image/20240105_가설공사_1동_1.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                bmp.Save(dir + Biz + "/Image/20240105_가설공사_1동_1.jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
             ExcelSpire x = Report1("EXCEL", "공사감리사진대장");
             x.fmInsWork_photo_day("03C_공사감리사진대장");
 
@@ -286,12 +291,13 @@ namespace lormeza.Tests
             Assert.Equal("120", Cell(b, "자재", 4, 4));
         }
 
-        // J51 (비상주): 단일공종생성 puts the item's log, checklist and photo sheet in one workbook.
+        // J51 (비상주): 단일공종생성 puts the item's log, checklist and photo sheet in one workbook; an answer with
+        // no stored checklist text shows none.
         [Fact]
         public void SingleWorkItemReportHasLogChecklistAndPhotos()
         {
             Project("groups");
-            Work("20240105", "가설공사", "filename3", "1", "work_desc", "기준점 확인");
+            Work("20240105", "가설공사", "filename3", "1,2", "work_desc", "기준점 확인");
             ExcelSpire x = Report1("EXCEL", "단일공종");
             x.workid__ = "20240105_가설공사_1동";
             x.work = FSMain.sWork[0];
@@ -299,6 +305,8 @@ namespace lormeza.Tests
 
             XSSFWorkbook b = Xlsx(outDir + "/" + Biz + "_1동_20240105_가설공사_1동.xlsx");
             Assert.Equal("기준점 확인", Cell(b, "2024-01-05", 28, 1));
+            Assert.Equal("규준틀 위치 확인", Cell(b, "2024-01-05", 10, 5));
+            Assert.Equal("", Text(b, "2024-01-05", 11, 5));
             Assert.Equal("v", Cell(b, "20240105_가설공사_1동_체크리스트", 6, 5));
             Assert.Equal("가설공사", Cell(b, "20240105_가설공사_1동_현장사진", 3, 3));
         }
@@ -315,6 +323,40 @@ namespace lormeza.Tests
             Loop.Run(() => x.fmInsStepw_checkList("1동_1공사전단계"));
 
             Assert.Equal(3, Pages(outDir + "/" + Biz + "_1동_1동_1공사전단계.PDF"));
+        }
+
+        // J45 (비상주): the stage register shows the checklist text of each answer that has one, and none for the rest.
+        [Fact]
+        public void StageRegisterShowsOnlyTheAnswersChecklistTexts()
+        {
+            Project("groups");
+            Under("groups", "stepw", "1동_1공사전단계", Rec<Stepw>("stepwid", "1동_1공사전단계", "kong_key", "1동_1공사전단계", "fullkey", "1동_1공사전단계",
+                "kong", "1공사전단계", "filename1", "1동", "filename3", "1,N2", "filenameUri1", "2024-01-01", "filenameUri2", "2024-01-31"));
+            FSMain.Add_Document_with_CustomID_2("doc", "nonstate", "super", "공사전단계_001",
+                Rec<Super>("super_code1", "공사전단계", "super_code2", "001", "super_code5", "설계도서 검토")).Wait();
+            ExcelSpire x = Report1("EXCEL", "단계별_비상주공사감리체크리스트");
+            x.worksummaryid = Ws;
+            Loop.Run(() => x.fmInsStepw_checkList("단계별_비상주공사감리체크리스트", "1동", "1동"));
+
+            XSSFWorkbook b = Xlsx(outDir + "/" + Biz + "_1동_단계별_비상주공사감리체크리스트.xlsx");
+            Assert.Equal("설계도서 검토\n", Cell(b, "단계별감리체크리스트대장", 7, 5));
+        }
+
+        // J63 (상주): with no checklist texts stored yet, 공종별체크리스트 still lists each trade check.
+        [Fact]
+        public void ResidentTradeChecklistWithoutStoredTextsListsTheChecks()
+        {
+            FSMain.BusiDiv = "2";
+            Project("groups2");
+            Under("groups2", "workcheck", "20240105_가설공사", Rec<WorkCheck>("workid", "20240105_가설공사", "kong", "가설공사", "kong_key", "20240105_가설공사",
+                "fullkey", "20240105_가설공사", "filename1", "1동", "filename3", "1", "filename7", "건축"));
+            FSMain.GetAllDocuments_workcheck(Ws).Wait();
+            ExcelSpire2 x = Report2("EXCEL", "공종별체크리스트");
+            x.fmInsWork_kong_check("03C_공종별체크리스트");
+
+            XSSFWorkbook b = Xlsx(outDir + "/" + Biz + "_1동_03C_공종별체크리스트.xlsx");
+            Assert.Equal("가설공사", Cell(b, "공종별 감리 체크리스트 대장_1", 6, 4));
+            Assert.Equal("", Text(b, "공종별 감리 체크리스트 대장_1", 6, 6));
         }
 
         // J66 (상주): 출근상황부 writes each supervisor's start and end times on the day's row of the month sheet.

@@ -266,7 +266,7 @@ namespace lormeza.ExcelClass
             //도면
             for (int idx = 0; idx <= 4; idx++)
             {
-                path = FSMain.ExePath + business_name + ReportDir + "\\image\\" + work.workid + "_" + idx.ToString() + ".jpg";
+                path = FSMain.ExePath + business_name + ReportDir + "\\Image\\" + work.workid + "_" + idx.ToString() + ".jpg";
                 if (System.IO.File.Exists(path))
                 {
                     if (idx == 0)
@@ -828,9 +828,14 @@ namespace lormeza.ExcelClass
                     // "007". An empty entry keeps the previous number, which repeats the previous
                     // lookup.
                     Get_Super_one(work.kong, number.ToString().PadLeft(3, '0').ToString().Trim());
+                    sheet.Range[13, 1].Text = Util.ConZeroTospace(work.floor);
+                    if (super == null)
+                    {
+                        irow++;
+                        continue;
+                    }
                     //특이사항 팀별_공종명
                     sheet.Range[10, 1].Text = Util.ConZeroTospace(super.super_code1);
-                    sheet.Range[13, 1].Text = Util.ConZeroTospace(work.floor);
                     //결재선(그룹)
                     sheet.Range[irow, 3].Text = Util.ConZeroTospace(Util.ReplaceF(super.super_code4));
                     // Consecutive rows with the same group label show it only once. str carries
@@ -878,8 +883,13 @@ namespace lormeza.ExcelClass
                         if (idx == 0)
                         {
                             //특이사항 팀별_공종명
-                            sheet.Range[irow, 1].Text = Util.ConZeroTospace(super.super_code1);
+                            sheet.Range[irow, 1].Text = Util.ConZeroTospace(super?.super_code1);
                             sheet.Range[irow + 3, 1].Text = Util.ConZeroTospace(work.floor);
+                        }
+                        if (super == null)
+                        {
+                            irow++;
+                            continue;
                         }
                         //결재선(그룹)
                         sheet.Range[irow, 3].Text = Util.ConZeroTospace(Util.ReplaceF(super.super_code4));
@@ -927,8 +937,13 @@ namespace lormeza.ExcelClass
                         if (idx == 0)
                         {
                             //특이사항 팀별_공종명
-                            sheet.Range[irow, 1].Text = Util.ConZeroTospace(super.super_code1);
+                            sheet.Range[irow, 1].Text = Util.ConZeroTospace(super?.super_code1);
                             sheet.Range[irow + 3, 1].Text = Util.ConZeroTospace(work.floor);
+                        }
+                        if (super == null)
+                        {
+                            irow++;
+                            continue;
                         }
                         //결재선(그룹)
                         sheet.Range[irow, 3].Text = Util.ConZeroTospace(Util.ReplaceF(super.super_code4));
@@ -1014,8 +1029,7 @@ namespace lormeza.ExcelClass
         }
         private void Get_Super_one(string super_code1_, string super_code2_)
         {
-            // If no snapshot matches, super is left holding the last converted document. It is
-            // null only when snapsuper is empty, so the callers' null checks catch only that case.
+            // If no snapshot matches, super is null, and the callers show no checklist text.
             super = null;
 
             int iz = 1;
@@ -1033,6 +1047,7 @@ namespace lormeza.ExcelClass
                     iz = iz + 1;
                 }
             }
+            super = null;
         }
         //04 단일종별
         public void fmInsWork_single(lormeza.Module.Work work, string workid_)

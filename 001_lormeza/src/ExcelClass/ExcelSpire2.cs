@@ -1124,13 +1124,13 @@ namespace lormeza.ExcelClass
                     {
                         if (super.super_code2.Equals(super_code2_))
                         {
-                            break;
+                            return super;
                         }
                     }
                     i++;
                 }
             }
-            return super;
+            return null;
         }
         //상주공사 감리체크리스트
         public void fmInsWork_kong_checkList(string workid_)
@@ -2102,9 +2102,9 @@ namespace lormeza.ExcelClass
                     // how super_code2 was stored on import. For example, "7" becomes "007". The
                     // pair kong and code then finds the standard text.
                     Super ca = Get_Super_one2(workcheck.kong, imsi[0].ToString().PadLeft(3, '0').ToString().Trim());
-                    // Get_Super_one2 returns the last snapshot it looked at when nothing matches.
-                    // An empty snapshot list returns null, which throws here.
-                    sheet.Range[rowspos, 6].Text = Util.ConZeroTospace(Util.ReplaceF(ca.super_code5));
+                    // Get_Super_one2 returns null when nothing matches, and no text is shown.
+                    if (ca != null)
+                        sheet.Range[rowspos, 6].Text = Util.ConZeroTospace(Util.ReplaceF(ca.super_code5));
                 }
                 sheet.Range[rowspos, 1].Text = cnt.ToString();
                 cnt++;
