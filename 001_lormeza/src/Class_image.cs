@@ -45,7 +45,8 @@ namespace lormeza
             EncoderParameters encoderParams = new EncoderParameters(1);
             encoderParams.Param[0] = qualityParam;
 
-            img.Save(path, jpegCodec, encoderParams);
+            // GDI+ takes only the platform's separator.
+            img.Save(path.Replace('\\', System.IO.Path.DirectorySeparatorChar), jpegCodec, encoderParams);
         }
 
       

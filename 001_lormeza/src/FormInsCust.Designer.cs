@@ -548,6 +548,7 @@ namespace lormeza
             this.cust_addr1.Name = "cust_addr1";
             this.cust_addr1.Size = new System.Drawing.Size(489, 21);
             this.cust_addr1.TabIndex = 12;
+            this.cust_addr1.TextChanged += new System.EventHandler(this.cust_cd_TextChanged);
             // 
             // lb_cust_addr1
             // 

@@ -18,8 +18,7 @@ namespace lormeza
         private dbconn_sql dsql = new dbconn_sql("");
         public int fIndex;
         /// <summary>
-        /// Names of edited controls, grouped by control type. Only the names in edtEventKey and
-        /// comEventKey are read when saving.
+        /// Names of edited controls, grouped by control type, each read when saving.
         /// </summary>
         List<string> medtEventKey = new List<string>();
         List<string> edtEventKey = new List<string>();
@@ -294,6 +293,7 @@ namespace lormeza
                     // Dictionary.Add calls below would throw on the second copy of a key.
                     edtEventKey = edtEventKey.Distinct().ToList();
                     comEventKey = comEventKey.Distinct().ToList();
+                    medtEventKey = medtEventKey.Distinct().ToList();
                     for (int i = 0; i < edtEventKey.Count; i++)
                     {
                         var control = Util.GetControlByName<TextBox>(this, edtEventKey[i], true);
@@ -303,6 +303,11 @@ namespace lormeza
                     {
                         var control = Util.GetControlByName<ComboBox>(this, comEventKey[i], true);
                         ufield.Add(comEventKey[i], control[0].Text);
+                    }
+                    for (int i = 0; i < medtEventKey.Count; i++)
+                    {
+                        var control = Util.GetControlByName<MaskedTextBox>(this, medtEventKey[i], true);
+                        ufield.Add(medtEventKey[i], control[0].Text);
                     }
                     // If no fields were edited, no update is sent.
                     if (ufield.Count > 0)

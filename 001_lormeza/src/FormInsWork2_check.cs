@@ -591,12 +591,12 @@ namespace lormeza
                 {
                     listBox1.Items.Add(lst[i]);
                     string filename = lst[i];
-                    // An entry with a backslash is a local path picked this session. It is listed
+                    // An entry with a path separator is a local path picked this session. It is listed
                     // under the name it gets in storage and in the local folder, fullkey_ + "_" +
                     // file name. An entry without one is already a stored name and is kept. For
                     // example, with fullkey_ "K", ["C:\d\a.pdf", "K_b.pdf"] gives
                     // "K_a.pdf,K_b.pdf".
-                    if (filename.Contains(@"\"))
+                    if (filename.IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                     {
                         result1 = result1 + fullkey_ + "_" + Path.GetFileName(lst[i]) + ",";
                     }
@@ -651,12 +651,14 @@ namespace lormeza
         }
         private void btnUploadSub_Click(object sender, EventArgs e)
         {
+            // The save reloads the row's stored names into lst, so the picked paths are kept aside.
+            var picked = lst.Distinct().ToList<string>();
             btnPost_Click(sender, e);
-            lst = lst.Distinct().ToList<string>();
+            lst = picked;
             for (int i = 0; i < lst.Count; i++)
             {    // 만일 +이름일경우 Path.GetFileName(filePath)필요
                 // Only entries that are still local paths are uploaded. Stored names are skipped.
-                if (lst[i].Contains(@"\") && lst[i].Length > 1)
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0 && lst[i].Length > 1)
                 {
                     var path = "report^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
                     var sfilename = fullkey_ + "_" + Path.GetFileName(lst[i]);
@@ -673,7 +675,7 @@ namespace lormeza
                 int i = listBox1.SelectedIndex;
                 // Only a stored name is removed from storage and from the local folder. A local
                 // path not yet uploaded is just dropped from the list.
-                if (!lst[i].Contains(@"\") && lst[i].Length > 1)
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                 {
                     var path = "report^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
                     var sfilename = lst[i];
@@ -700,7 +702,7 @@ namespace lormeza
             {    // 만일 +이름일경우 Path.GetFileName(filePath)필요
                 // Downloads stored names into Report\Title\key, creating both folder levels first.
                 // Local paths are left out.
-                if (!lst[i].Contains(@"\") && lst[i].Length > 1)
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                 {
                     Util.CreateDir_Business(businame_);
                     var strPath1 = FSMain.ExePath + businame_ + "\\Report\\" + Title;
@@ -748,7 +750,7 @@ namespace lormeza
                 // A local path is opened from its prefixed copy, and a missing copy shows the
                 // expected path. A stored name opens only if it has been downloaded; otherwise
                 // nothing is shown.
-                if (lst[i].Contains(@"\"))
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                 {
                     string lstpath = lst[i];
                     string path = FSMain.ExePath + businame_ + "\\Report\\" + Title + "\\" + fullkey_ + "\\" + fullkey_ + "_" + Path.GetFileName(lstpath);

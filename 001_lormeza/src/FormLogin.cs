@@ -273,10 +273,14 @@ namespace lormeza
                     if (FSMain.dayr < 0)
                     {
                         showPro.close(pgid_);
-                        MessageBox.Show("기한이 종료되었읍니다\n사삭전화(000-000-0000)\nshop.example 에서 제품구매한후 사용바랍니다.\n이동하시겠습니까?", "기한종료안내", MessageBoxButtons.YesNo);
+                        if (MessageBox.Show("기한이 종료되었읍니다\n사삭전화(000-000-0000)\nshop.example 에서 제품구매한후 사용바랍니다.\n이동하시겠습니까?", "기한종료안내", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        {
+                            string useparam = FSMain.Saconfig.desc3.Split(';')[0];
+                            Process.Start("chrome.exe", useparam);
+                        }
+                        return;
                     }
-
-                    if (FSMain.dayr < 15)
+                    else if (FSMain.dayr < 15)
                     {
                         showPro.close(pgid_);
                         MessageBox.Show(FSMain.dayr.ToString() + " 일 남았읍니다(상주)!\n 사삭전화(000-000-0000) \n");

@@ -45,10 +45,10 @@ namespace lormeza
         public string ReturnValue1 { get; set; }
 
         /// <summary>
-        /// Attachments of the focused row. An entry with a backslash is a local path picked in this
-        /// session and not yet uploaded. An entry without one is a stored name of the form fullkey_
+        /// Attachments of the focused row. An entry with a path separator is a local path picked in
+        /// this session and not yet uploaded. An entry without one is a stored name of the form fullkey_
         /// + "_" + file name, read back from the row's file2 field. Most file handlers branch on
-        /// this backslash test.
+        /// this separator test.
         /// </summary>
         List<string> lst = new List<string>();
         List<string> edtEventKey = new List<string>();
@@ -608,7 +608,7 @@ namespace lormeza
 
                 for (int i = 0; i < lst.Count; i++)
                 {
-                    if (lst[i].Contains("\\") && lst[i].Length>1)
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0 && lst[i].Length>1)
                     {
                         string path = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
 
@@ -639,7 +639,7 @@ namespace lormeza
                   
                         // Only stored names have a remote object and a row-folder copy to delete.
                         // A local path is simply dropped from the list.
-                        if (!lst[tag].Contains("\\") && lst[tag].Length > 1)
+                        if (lst[tag].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[tag].Length > 1)
                         {
                             string path = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
 
@@ -697,7 +697,7 @@ namespace lormeza
                 if (lst[i].Length > 1)
                 {
                     listBox1.Items.Add(lst[i]);
-                    if (lst[i].Contains("\\"))
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                     {
                         aStr += fullkey_ + "_" + Path.GetFileName(lst[i]) + ",";
                     }
@@ -729,7 +729,7 @@ namespace lormeza
                 {
                     // Only uploaded entries can be fetched. Each one lands in
                     // Report\Title\fullkey_, the folder the viewer reads.
-                    if (!lst[i].Contains("\\") && lst[i].Length>1)
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length>1)
                     {
                         Util.CreateDir_Business(businame_);
 
@@ -1051,7 +1051,7 @@ namespace lormeza
 
                 for (int i = 0; i < lst.Count; i++)
                 {
-                    if (!lst[i].Contains("\\") && lst[i].Length > 1)
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                     {
                         string pathL = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + ProgramID;
 
@@ -1191,7 +1191,7 @@ namespace lormeza
             {
                 // A local path opens the copy btnAdd made. A stored name opens the copy btnDownSub
                 // fetched, and shows nothing when that copy is absent.
-                if (lst[srow].Contains("\\"))
+                if (lst[srow].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                 {
                     string filel = lst[srow];
 

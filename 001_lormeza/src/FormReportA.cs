@@ -556,9 +556,9 @@ namespace lormeza
             lst = lst.Distinct().ToList();
             for (int i = 0; i < lst.Count; i++)
             {
-                // Only pending full paths are uploaded. Entries without a backslash are already
+                // Only pending full paths are uploaded. Entries without a path separator are already
                 // stored names.
-                if (lst[i].Contains("\\") && lst[i].Length > 1)
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0 && lst[i].Length > 1)
                 {
                     String DownPath = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
                     String DownFileName = fullkey_ + "_" + Path.GetFileName(lst[i]);//파일+확장명
@@ -581,9 +581,9 @@ namespace lormeza
             if (srow > -1)
             {
                 fName5 = lst[srow];
-                // Only a stored name (no backslash) is removed from storage and the local folder.
+                // Only a stored name (no path separator) is removed from storage and the local folder.
                 // A pending path is just dropped from the list.
-                if (!fName5.Contains("\\") && fName5.Length > 1)
+                if (fName5.IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && fName5.Length > 1)
                 {
                     String DownPath = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
                     String DownFileName = fName5;//파일+확장명
@@ -635,7 +635,7 @@ namespace lormeza
                 if (lst[i].Length > 1)
                 {
                     listBox1.Items.Add(lst[i]); //리스트 박스
-                    if (lst[i].Contains("\\"))
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                     {
                         fName2 = fName2 + fullkey_ + "_" + Path.GetFileName(lst[i]) + ",";
                     }
@@ -663,7 +663,7 @@ namespace lormeza
             for (int i = 0; i < lst.Count; i++)
             {
                 // Only stored names can be downloaded; pending local paths are skipped.
-                if (!lst[i].Contains("\\") && lst[i].Length > 1)
+                if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                 {
                     Util.CreateDir_Business(businame_);
 
@@ -964,7 +964,7 @@ namespace lormeza
                 btnDelete_Click(sender, e);
                 for (int i = 0; i < lst.Count; i++)
                 {
-                    if (!lst[i].Contains("\\") && lst[i].Length > 1)
+                    if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                     {
                         //서버에서 삭제 ==============================================
                         String DownPath = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + ProgramID;
@@ -1152,7 +1152,7 @@ namespace lormeza
             {
                 // A full path means a pending file, looked up by its bare name in the local
                 // Report\Title folder. A stored name is looked up as it stands.
-                if (lst[srow].Contains("\\"))
+                if (lst[srow].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) >= 0)
                 {
                     String filepath = lst[srow];
                     String filepath2 = FSMain.ExePath + businame_ + "\\Report\\" + Title + "\\" + Path.GetFileName(filepath);

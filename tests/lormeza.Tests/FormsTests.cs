@@ -26,6 +26,7 @@ namespace lormeza.Tests
         readonly HashSet<Form> handled = new HashSet<Form>();
         readonly Timer closer = new Timer { Interval = 100 };
         Func<Form, bool> dialog = f => false;
+        DialogResult inputBoxAnswer = DialogResult.OK;
         const string Gr = "uid0000000000000000000001";
 
         public FormsTests()
@@ -43,6 +44,13 @@ namespace lormeza.Tests
             FSMain.Sgroup = new Group { gr_cd = Gr, gr_name = "한빛건축사사무소", dae = "홍길동", maxcount = "5", desc5 = "5", dng = "seo02-1", license = "1", sabun = "1", tel = "0", addr = "서울" };
             FSMain.Saconfig = FSMain.database.Collection("config").Document("base").GetSnapshotAsync().Result.ConvertTo<aconfig>();
             FSMain.sCust.Clear();
+            // As in Application.Run, the screens' async continuations (file transfers) come back on this thread. xunit may
+            // run this class on another thread than the first forms, and Mono posts them through one control made on the
+            // first, so that control is made again here.
+            var invoke = new Control();
+            invoke.CreateControl();
+            typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, invoke);
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             closer.Tick += (s, e) => Answer();
             closer.Start();
             Application.ThreadException += Failed;
@@ -68,7 +76,7 @@ namespace lormeza.Tests
                     messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                     f.DialogResult = DialogResult.Yes;
                 }
-                else if (f.GetType() == typeof(Form)) f.DialogResult = DialogResult.OK; // InputBox: keeps its default text
+                else if (f.GetType() == typeof(Form)) f.DialogResult = inputBoxAnswer; // InputBox: OK keeps its default text
                 // Run outside the timer's tick, so that the timer still answers the message boxes the dialog raises.
                 else if (f.Modal && f.Visible && handled.Add(f)) f.BeginInvoke((Action)(() => { if (!dialog(f)) f.Close(); }));
             }
@@ -96,6 +104,22 @@ namespace lormeza.Tests
         }
 
         static T C<T>(Control f, string name) where T : Control => (T)f.Controls.Find(name, true).First(c => c is T);
+
+        static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+
+        /// <summary>Answers Mono's open-file dialog with the file, as a user typing its name and pressing Open.</summary>
+        static bool PickFile(Form f, string file)
+        {
+            if (f.GetType().Name != "DialogForm") return false;
+            All(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            All(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            return true;
+        }
+
+        /// <summary>A file chosen in the open-file dialog of the next click; storage transfers run their own dialog.</summary>
+        void Choose(string file) => dialog = f => f is FormProgress || PickFile(f, file);
+
+        string Stored(string folder, string name) => Path.Combine(dir, "stub", "storage", "lormeza", folder, name);
 
         /// <summary>Raises the button's Click as a user click would, also for hidden ones.</summary>
         void Click(Control f, string button, int ms = 800)
@@ -188,6 +212,24 @@ namespace lormeza.Tests
         }
 
         [Fact]
+        public void J06_ExpiredResidentLicenceStopsAtTheLogin()
+        {
+            string uid = Account("lead@mail.test", "seo02_1_홍길동");
+            FSMain.Fgr_cd = "";
+            var login = Login("lead@mail.test", true, false);
+            Handler(login, "btnLogin_Click");
+            Assert.True(Until(() => Docs("seo02").Count == 1));
+            FSMain.Update_Field_1("seo02", uid, new Dictionary<string, object> { { "desc3", DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd") } }).Wait();
+            bool opened = false;
+            dialog = f => { opened |= f is FormMain2; return false; };
+            Handler(login, "btnLogin_Click");
+            Assert.True(Until(() => messages.Any(m => m.StartsWith("기한이 종료되었읍니다"))));
+            Pump(3000);
+            Assert.False(opened);
+            Assert.DoesNotContain(messages, m => m.Contains("일 남았읍니다(상주)"));
+        }
+
+        [Fact]
         public void J05_StaffLoginPicksItsAssignmentInFormFindEmp()
         {
             string staff = Account("staff@mail.test", "seo02_2_김감리");
@@ -262,6 +304,10 @@ namespace lormeza.Tests
             var copy = Docs(Area, Gr, "groups", Gr, "worksummary").Select(d => d.ToDictionary()).Single(d => (string)d["worksummaryid"] != "p1");
             Assert.Equal("사옥신축_2", copy["w01_business_name"]);
             Assert.Equal("상주", copy["w20_supervision_work"]);
+            // Cancel in the id box gives an empty id, which the store refuses: no row is added.
+            inputBoxAnswer = DialogResult.Cancel;
+            Click(ws, "btnCopy", 1500);
+            Assert.Equal(2, ((DevExpress.XtraGrid.Views.Grid.GridView)F(ws, "gridView_worksum")).RowCount);
         }
 
         [Fact]
@@ -332,8 +378,13 @@ namespace lormeza.Tests
             var cust = Open(new FormInsCust());
             Click(cust, "btnNew", 1500);
             C<TextBox>(cust, "cust_nm").Text = "대한건설";
+            C<TextBox>(cust, "cust_addr1").Text = "서울시 중구 세종대로 1";
+            C<MaskedTextBox>(cust, "cust_sabun").Text = "123-45-67890";
             Click(cust, "btnPost", 1500);
-            Assert.Equal("대한건설", Docs(Area, Gr, "groups", Gr, "cust").Single().ToDictionary()["cust_nm"]);
+            var saved = Docs(Area, Gr, "groups", Gr, "cust").Single().ToDictionary();
+            Assert.Equal("대한건설", saved["cust_nm"]);
+            Assert.Equal("서울시 중구 세종대로 1", saved["cust_addr1"]);
+            Assert.Equal("123-45-67890", saved["cust_sabun"]);
         }
 
         [Fact]
@@ -459,10 +510,10 @@ namespace lormeza.Tests
         [Fact]
         public void J50_WorkPhotoIsReencodedToFit()
         {
-            string file = Path.Combine(dir, "bbb.jpg");
             Directory.CreateDirectory(dir);
-            using (var big = new Bitmap(4096, 2304)) ImageUtil.SaveJpeg(big, file, 80);
-            using (var saved = Image.FromFile(file))
+            // FormInsWork's temp copy: <사업폴더>\bbb.jpg, in the code's separator.
+            using (var big = new Bitmap(4096, 2304)) ImageUtil.SaveJpeg(big, dir + "\\bbb.jpg", 80);
+            using (var saved = Image.FromFile(Path.Combine(dir, "bbb.jpg")))
             {
                 Assert.Equal(new Size(2048, 1152), saved.Size);
                 Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg.Guid, saved.RawFormat.Guid);
@@ -519,7 +570,7 @@ namespace lormeza.Tests
         }
 
         [Fact]
-        public void J55_AttachmentDeleteNeedsASelection()
+        public void J55_AttachmentIsUploadedByNameAndDeleteNeedsASelection()
         {
             var rpt = Register(Main2(), "btnReportA", "list2", "FormReportA");
             Click(rpt, "btnNew", 1500);
@@ -528,6 +579,19 @@ namespace lormeza.Tests
             ((DevExpress.XtraGrid.Views.Grid.GridView)F(rpt, "gridView")).FocusedRowHandle = 0;
             Click(rpt, "btnDeleteSub");
             Assert.Contains("선택을 먼저 하고 삭제 하세요", messages);
+
+            // 파일추가 with a file of this system's path form, then 파일업로드 and 파일다운로드.
+            string pdf = Path.Combine(dir, "a.pdf"), key = Records("p2", "ReportA", "groups2").Single().Id;
+            File.WriteAllText(pdf, "%PDF-1.4");
+            Choose(pdf);
+            Click(rpt, "btnAdd");
+            Click(rpt, "btnUploadSub", 2000);
+            Assert.True(File.Exists(Stored("report^" + Gr + "^현장상주^대장02", key + "_a.pdf")));
+            Assert.True(Until(() => (string)Doc(Records("p2", "ReportA", "groups2"), key)["file2"] == key + "_a.pdf"));
+            string local = FSMain.ExePath + "현장상주/Report/대장02/" + key + "_a.pdf";
+            File.Delete(local);
+            Click(rpt, "btnDownSub", 2000);
+            Assert.True(File.Exists(local));
         }
 
         [Fact]
@@ -561,12 +625,28 @@ namespace lormeza.Tests
         }
 
         [Fact]
-        public void J53_AttachmentDeleteNeedsAListedFile()
+        public void J53_AttachmentIsUploadedByNameAndDeleteNeedsAListedFile()
         {
             var main = Main2();
             Click(main, "btnInsWork2_check");
-            Click(Util.YNFrom("FormInsWork2_check"), "btnDeleteSub");
+            var chk = Util.YNFrom("FormInsWork2_check");
+            Click(chk, "btnDeleteSub");
             Assert.Contains("선택을 먼저 하고 삭제 하세요", messages);
+
+            Until(() => C<ComboBox>(chk, "cdong").Items.Count > 0);
+            C<ComboBox>(chk, "kong").SelectedIndex = 0;
+            Click(chk, "btnNew", 1500);
+            string key = DateTime.Now.ToString("yyyyMMdd") + "_가설공사", pdf = Path.Combine(dir, "a.pdf");
+            File.WriteAllText(pdf, "%PDF-1.4");
+            Choose(pdf);
+            Click(chk, "btnAdd", 1500);
+            Click(chk, "btnUploadSub", 2000);
+            Assert.True(File.Exists(Stored("report^" + Gr + "^현장상주^공종별체크리스트별첨파일", key + "_a.pdf")));
+            Assert.True(Until(() => (string)Doc(Records("p2", "workcheck", "groups2"), key)["filename6"] == key + "_a.pdf"));
+            string local = FSMain.ExePath + "현장상주/Report/공종별체크리스트별첨파일/" + key + "/" + key + "_a.pdf";
+            File.Delete(local);
+            Click(chk, "btnDownSub", 2000);
+            Assert.True(File.Exists(local));
         }
 
         [Fact]
@@ -592,6 +672,10 @@ namespace lormeza.Tests
             Pump(3000);
             Assert.Contains("동명", page);
             Assert.DoesNotContain("동명칭", page);
+            handled.Clear();
+            typeof(FormInsWork).GetMethod("lb_filename1_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(w, new object[] { C<Label>(w, "lb_floor"), null });
+            Pump(3000);
+            Assert.Contains("부위(or층)", page);
         }
 
         [Fact]
