@@ -1,5 +1,7 @@
-// Stands in for DevExpress.XtraPdfViewer.PdfViewer: a plain viewer that shows a PDF's pages one under the
-// other (rendered to PNG by Debian's pdftoppm) and goes to the first page holding a text (read by pdftotext).
+// Stands in for DevExpress.XtraPdfViewer.PdfViewer: a plain viewer that shows a PDF one page at a time (pages
+// rendered to PNG by Debian's pdftoppm; PageDown/PageUp, or the wheel past a page's end, turn the pages) and goes to
+// the first page holding a text (read by pdftotext). X11 takes window positions in 16 bits, so a long document's
+// pages cannot be laid one under the other.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -12,25 +14,28 @@ namespace DevExpress.XtraPdfViewer
 {
     public class PdfViewer : UserControl
     {
-        readonly List<PictureBox> pages = new List<PictureBox>();
+        readonly List<Image> pages = new List<Image>();
+        readonly PictureBox page = new PictureBox { Location = new Point(8, 8), BackColor = Color.White };
         string file;
 
         public PdfViewer()
         {
             AutoScroll = true;
             BackColor = SystemColors.AppWorkspace;
+            Controls.Add(page);
         }
 
         /// <summary>Number of pages of the loaded document.</summary>
         public int PageCount => pages.Count;
 
-        /// <summary>1-based number of the page scrolled to the top; 0 when nothing is loaded.</summary>
+        /// <summary>1-based number of the page shown; 0 when nothing is loaded.</summary>
         public int CurrentPageNumber { get; private set; }
 
         /// <summary>Renders every page of the PDF at <paramref name="filePath"/> and shows the first.</summary>
         public void LoadDocument(string filePath)
         {
-            foreach (var p in pages) { Controls.Remove(p); p.Image?.Dispose(); p.Dispose(); }
+            page.Image = null;
+            foreach (var p in pages) p.Dispose();
             pages.Clear();
             // The program's paths use '\'; the page and text tools take this system's separator.
             file = filePath.Replace('\\', Path.DirectorySeparatorChar);
@@ -39,16 +44,9 @@ namespace DevExpress.XtraPdfViewer
             try
             {
                 Run("pdftoppm", "-png -r 96 \"" + file + "\" \"" + Path.Combine(dir, "p") + "\"");
-                int y = 8;
                 foreach (var png in Directory.GetFiles(dir, "*.png").OrderBy(f => f.Length).ThenBy(f => f, StringComparer.Ordinal))
-                {
-                    Image image;
-                    using (var stream = new MemoryStream(File.ReadAllBytes(png))) image = new Bitmap(Image.FromStream(stream));
-                    var box = new PictureBox { Image = image, Size = image.Size, Location = new Point(8, y), BackColor = Color.White };
-                    y += image.Height + 8;
-                    pages.Add(box);
-                    Controls.Add(box);
-                }
+                    using (var stream = new MemoryStream(File.ReadAllBytes(png)))
+                        pages.Add(new Bitmap(Image.FromStream(stream)));
             }
             finally { Directory.Delete(dir, true); }
             CurrentPageNumber = 0;
@@ -73,8 +71,25 @@ namespace DevExpress.XtraPdfViewer
 
         void GoToPage(int number)
         {
+            if (number < 1 || number > pages.Count) return;
             CurrentPageNumber = number;
-            AutoScrollPosition = new Point(0, pages[number - 1].Top - AutoScrollPosition.Y - 8);
+            page.Image = pages[number - 1];
+            page.Size = page.Image.Size;
+            AutoScrollPosition = Point.Empty;
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != Keys.PageDown && keyData != Keys.PageUp) return base.ProcessCmdKey(ref msg, keyData);
+            GoToPage(CurrentPageNumber + (keyData == Keys.PageDown ? 1 : -1));
+            return true;
+        }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            int before = AutoScrollPosition.Y;
+            base.OnMouseWheel(e);
+            if (AutoScrollPosition.Y == before) GoToPage(CurrentPageNumber + (e.Delta < 0 ? 1 : -1));
         }
 
         static string Run(string tool, string arguments)
