@@ -149,6 +149,8 @@ namespace lormeza
         {
             if (await load_workday())
             {
+                // 3.공종별체크리스트 prints FSMain.sWorkCheck, which FormSelReport2 reads but does not load.
+                await Task.WhenAny(FSMain.GetAllDocuments_workcheck(FSMain.sWorksummary2[worksumDiv.SelectedIndex].worksummaryid));
                 open_form(new FormSelReport2
                 {
                     worksummaryid = FSMain.sWorksummary2[worksumDiv.SelectedIndex].worksummaryid,

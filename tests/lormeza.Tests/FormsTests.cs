@@ -679,15 +679,19 @@ namespace lormeza.Tests
         }
 
         [Fact]
-        public void J61_FormMain2LoadsTheDailyRecordsBeforeTheOutputScreen()
+        public void J61_FormMain2LoadsTheDailyRecordsAndChecksBeforeTheOutputScreen()
         {
             FSMain.sWorkDay.Clear();
+            FSMain.sWorkCheck.Clear();
             var main = Main2();
             FSMain.Add_Document_with_CustomID_4(Area, Gr, "groups2", Gr, "worksummary", "p2", "workday", "20240105_가설공사", new Dictionary<string, object> {
                 { "workid", "20240105_가설공사" }, { "kong_key", "20240105" }, { "filename1", "1동" }, { "filename7", "건축" } }).Wait();
+            FSMain.Add_Document_with_CustomID_4(Area, Gr, "groups2", Gr, "worksummary", "p2", "workcheck", "20240105_가설공사", new Dictionary<string, object> {
+                { "kong_key", "20240105_가설공사" }, { "kong", "가설공사" }, { "filename1", "1동" } }).Wait();
             Click(main, "btnSelReport2", 2000);
             Assert.NotNull(Util.YNFrom("FormSelReport2"));
             Assert.Equal("20240105_가설공사", FSMain.sWorkDay.Single().workid);
+            Assert.Equal("가설공사", FSMain.sWorkCheck.Single().kong);
         }
 
         [Fact]
