@@ -21,8 +21,8 @@ namespace lormeza
             // Both branches encode at quality 80, whatever value is passed in.
             if (image.Width > wid || image.Height > hei)
             {
-                Image reesizedImg = reesizeImage(image, new Size(wid, hei));
-                SaveJpegm(path, reesizedImg, 80);
+                using (Image reesizedImg = reesizeImage(image, new Size(wid, hei)))
+                    SaveJpegm(path, reesizedImg, 80);
             }
             else
             {
