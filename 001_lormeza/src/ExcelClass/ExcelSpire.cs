@@ -482,9 +482,7 @@ namespace lormeza.ExcelClass
             try
             {
 
-                // A sheet with the workid name is added first, then addSheet_newfile adds the
-                // trade copy under the same name.
-                workbook.Worksheets.Add(workid);
+                // addSheet_newfile adds the trade copy under the workid name.
                 string s = FSMain.ExePath + "ReadExcel\\checklist.xlsx";
                 // The trade sheet is copied from a freshly loaded template, looked up by the
                 // work's trade name.
@@ -576,7 +574,7 @@ namespace lormeza.ExcelClass
             string email1 = "";
             string s1 = get_emp_name("현장대리인", work.kong_key, ref email1);
 
-            sheet.Range[r1, 5].Text = email1;
+            sheet.Range[r1, 5].Text = s1;
             sheet.Range[r2, 5].Text = worksum.w19_supervisor;
 
             // Stamp images are placed only for Excel output.
@@ -703,10 +701,10 @@ namespace lormeza.ExcelClass
             for (int i = 0; i < workidgrip.Count; i++)
             {
                 string dt_ = workidgrip[i];
-                fmInsWork_kong_check_day_act(dt_);
 
                 string path1 = FSMain.ExePath + business_name + "\\PDFDay2\\공사감리일지_" + dt_ + ".PDF";
-                sDayPdf.Add(path1);
+                if (File.Exists(path1) && pdf__.Equals("PDF") && cpdf2)
+                    sDayPdf.Add(path1);
                 if (!File.Exists(path1) && pdf__.Equals("PDF") && cpdf2)
                 {
                     fmInsWork_kong_check_day_act(dt_);
@@ -1089,13 +1087,14 @@ namespace lormeza.ExcelClass
 
                 // The list for the same date and dong loses its trailing comma, matching the key
                 // format of fmInsWork_kong_check_day_act.
-                string wlist_ = Util.str_lastdel(getGetList(work.kong_key));
+                string wlist_ = Util.str_lastdel(getGetList(work.kong_key.Substring(0, 8)));
 
 
                 // The order of these three calls is the page order in sDayPdf and therefore in the
                 // merged PDF.
                 fmInsWork_kong_check_day_act(work.kong_key + "_" + wlist_); //공사감리일지
 
+                this.work = work;
                 fmInsWork_kong_checkList_act(work.workid + "_체크리스트", 0);//종별감리체크리스트
 
                 fmInsWork_photo_day_act(work.workid + "_현장사진"); //현장사진
@@ -1590,6 +1589,11 @@ namespace lormeza.ExcelClass
                 // rows starting at row 6.
                 if (i % 23 == 0 && i > 2)
                 {//재갱신
+                    if (pdf__.Equals("PDF"))
+                    {
+                        string path = FSMain.ExePath + business_name + "\\PDFDay\\" + workid_ + "_" + page.ToString() + ".PDF";
+                        sheet_SaveToPdf(path, false, true);
+                    }
                     page++;
                     addSheet_new(workid_, workid_ + "_" + page.ToString());
                     rr = 6;
@@ -1661,7 +1665,7 @@ namespace lormeza.ExcelClass
             if (pdf__.Equals("PDF"))
             {
                 string path = FSMain.ExePath + business_name + "\\PDFDay\\" + workid_ + "_" + page.ToString() + ".PDF";
-                // Only the last page sheet is exported here. Its number comes from page.
+                // The last page sheet is exported here; earlier ones were exported at each break.
                 sheet_SaveToPdf(path, false, true);
             }
             else
@@ -1852,6 +1856,11 @@ namespace lormeza.ExcelClass
                 // continues across pages.
                 if (i % 24 == 0 && i > 2)
                 {//재갱신
+                    if (pdf__.Equals("PDF"))
+                    {
+                        string path = FSMain.ExePath + business_name + "\\PDFDay\\" + workid_ + "_" + page.ToString() + ".PDF";
+                        sheet_SaveToPdf(path, false, true);
+                    }
                     page++;
                     addSheet_new(workid_, workid_ + "_" + page.ToString());
                     rr = 6;
