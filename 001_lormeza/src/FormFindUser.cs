@@ -80,6 +80,7 @@ namespace lormeza
         /// </summary>
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             button3_Click(sender, e);
         }
 
