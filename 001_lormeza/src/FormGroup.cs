@@ -242,7 +242,7 @@ namespace lormeza
             {
 
                 String folder = "photos";
-                String fileName1 = FSMain.Fuserid + ".jpg";
+                String fileName1 = FSMain.Fgr_cd + ".jpg";
                 FireStoreUpload.file_updownload("upload", pictureBox, folder, fName, fileName1, "");
 
                 String filepath = FSMain.ExePath + "info\\" + fileName1;
