@@ -368,9 +368,9 @@ namespace lormeza
             catch (Exception err)
             {
                 gridControl2.DataSource = null;
-                gridView_goods = null;
 
                 MessageBox.Show("error=>" + err.Message.ToString());
+                return false;
             }
             finally
             {
@@ -425,10 +425,9 @@ namespace lormeza
         {
             isName = true;
 
-            // The grid row handle is used directly as an index into FSMain.sGoods. This holds only
-            // while the grid rows stay in the same order as that list, as Datatable_goodc builds
-            // them.
-            Goods goods = FSMain.sGoods[m];
+            // The grid row handle is mapped to its data source row, which Datatable_goodc builds
+            // in the same order as FSMain.sGoods, so sorting the grid does not change the record.
+            Goods goods = FSMain.sGoods[gridView_goods.GetDataSourceRowIndex(m)];
             a_goods_id.Text = goods.a_goods_id;
             gr_cd.Text = goods.gr_cd;
             business_name.Text = goods.business_name;

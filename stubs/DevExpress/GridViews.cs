@@ -50,6 +50,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => list?.Count ?? 0;
 
+        /// <summary>The rows here are never grouped, so every row is a data row.</summary>
+        public int DataRowCount => RowCount;
+
+        /// <summary>The row's position in the data source itself (a DataTable's Rows), whatever the grid's sort.</summary>
+        public int GetDataSourceRowIndex(int rowHandle)
+        {
+            if (rowHandle < 0 || rowHandle >= RowCount) return InvalidRowHandle;
+            var row = list[rowHandle] as System.Data.DataRowView;
+            return row != null ? row.Row.Table.Rows.IndexOf(row.Row) : rowHandle;
+        }
+
         public int FocusedRowHandle { get => focused; set => SetFocused(value); }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
