@@ -380,7 +380,6 @@ namespace lormeza
             catch (Exception excpt)
             {
                 gridControl2.DataSource = null;
-                gridView_goods = null;
                 MessageBox.Show("error=>" + excpt.Message.ToString());
             }
             finally
@@ -401,9 +400,8 @@ namespace lormeza
             dt.Columns.Add("수량", typeof(string));
             dt.Columns.Add("K.S 규격번호", typeof(string));
             dt.Rows.Clear();
-            // Rows are added in FSMain.sGoods order. GetSpecificData_Of_Dis_Goods relies on row
-            // handle equalling list index, which holds only while the grid shows rows in list
-            // order.
+            // Rows are added in FSMain.sGoods order. GetSpecificData_Of_Dis_Goods gets the list
+            // index found by the row's 품번, so the grid may show rows in any order.
             for (var i = 0; i < FSMain.sGoods.Count(); i++)
             {
                 dt.Rows.Add
@@ -428,11 +426,11 @@ namespace lormeza
             }
             // The 품번 column holds a_goods_id. It is kept in a_goods_id_ for btnUpload.
             a_goods_id_ = gridView_goods.GetRowCellValue(gridView_goods.FocusedRowHandle, "품번").ToString();
-            GetSpecificData_Of_Dis_Goods(gridView_goods.FocusedRowHandle);
+            GetSpecificData_Of_Dis_Goods(FSMain.sGoods.FindIndex(g => g.a_goods_id == a_goods_id_));
         }
 
         /// <summary>
-        /// m must be a valid index into FSMain.sGoods, taken from the grid row handle.
+        /// m must be a valid index into FSMain.sGoods, found by the focused row's 품번.
         /// </summary>
         private void GetSpecificData_Of_Dis_Goods(int m)
         {
@@ -593,6 +591,10 @@ namespace lormeza
         {
             if (MessageBox.Show("정말로 삭제 하겠습니까?", "YesOrNo", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
+                if (gridView_goods.FocusedRowHandle < 0)
+                {
+                    return;
+                }
                 // After deleting, focus moves to the row above. Deleting the first row gives -1,
                 // which leaves no row focused.
                 int fin = gridView_goods.FocusedRowHandle - 1;
