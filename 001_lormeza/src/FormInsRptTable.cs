@@ -71,7 +71,6 @@ namespace lormeza
             catch (Exception ex)
             {
                 gridControl1.DataSource = null;
-                gridView_rpt = null;
                 MessageBox.Show("error=>" + ex.Message.ToString());
             }
             finally
@@ -195,9 +194,9 @@ namespace lormeza
                 this.btnSelect.Visible = false;
                 this.btnUpload.Visible = false;
             }
-            // The focused row handle is used as an index into FSMain.sRptTable. The two match only
-            // while the grid shows rows in list order, unsorted and unfiltered.
-            GetSpecificData_Of_A(gridView_rpt.FocusedRowHandle);
+            // The focused row's data source index is used as an index into FSMain.sRptTable. The
+            // data table rows are built in list order, so sorting or filtering does not change it.
+            GetSpecificData_Of_A(gridView_rpt.GetDataSourceRowIndex(gridView_rpt.FocusedRowHandle));
         }
 
         private void GetSpecificData_Of_A(int ind)
