@@ -148,8 +148,11 @@ namespace lormeza
             dfilenameUri2.Value = DateTime.Today;
             filenameUri1.Text = Util.CondateTimePicker_String(dfilenameUri1, "yyyy-mm-dd");
             filenameUri2.Text = Util.CondateTimePicker_String(dfilenameUri2, "yyyy-mm-dd");
-            // This line runs before the first await. A project index of -1 therefore throws into
-            // btnNew_Click's catch instead of being lost.
+            // A project index of -1 returns here, before the project list is indexed.
+            if (worksumDiv.SelectedIndex < 0)
+            {
+                return;
+            }
             worksummaryid = FSMain.sWorksummary2[worksumDiv.SelectedIndex].worksummaryid;
 
             business_name.Text = FSMain.sWorksummary2[worksumDiv.SelectedIndex].w01_business_name;
@@ -204,7 +207,14 @@ namespace lormeza
                     {
                         ws = FSMain.sWorksummary2[worksumDiv.SelectedIndex];
                         proc_getdong(business_name.Text);
-                        cdong.SelectedIndex = 0;
+                        if (cdong.SelectedIndex == 0)
+                        {
+                            cdong_SelectedIndexChanged(cdong, EventArgs.Empty);
+                        }
+                        else
+                        {
+                            cdong.SelectedIndex = 0;
+                        }
                     }
                 }
             }
@@ -393,7 +403,6 @@ namespace lormeza
             catch (Exception er)
             {
                 gridControl2.DataSource = null;
-                gridView_stepw = null;
                 MessageBox.Show("error=>" + er.Message.ToString());
             }
             finally
