@@ -16,16 +16,21 @@ namespace lormeza
         private string User_LocalId;
         private string email_;
         private string passwd;
+        private bool saved_;
         private void button2_Click(object sender, EventArgs e)
         {
             New_User(para_etc);
         }
         private async void New_User(string etc_)
         {
-            auth_Token = FSMain.auth_Token;
-            User_LocalId = FSMain.Fuserid;
-            email_ = FSMain.Femail;
-            passwd = FSMain.Fpasswd;
+            if (!saved_)
+            {
+                auth_Token = FSMain.auth_Token;
+                User_LocalId = FSMain.Fuserid;
+                email_ = FSMain.Femail;
+                passwd = FSMain.Fpasswd;
+                saved_ = true;
+            }
             var signInWithEmailPassword = FSMain.CreateFirestoreDbWithEmailAuthentication(this.email.Text, this.password.Text,
                     FireStoreUpload.ApiKey, FireStoreUpload.ProjectId, "", ""); // 파베 사용자 인증
 
@@ -72,6 +77,7 @@ namespace lormeza
 
         private void FormInsUserSub_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (!saved_) return;
             FSMain.auth_Token = auth_Token;
             FSMain.Fuserid = User_LocalId;
             FSMain.Femail = email_;
