@@ -264,14 +264,14 @@ namespace lormeza
             if (snapshot.Exists)
             {
 
-                FSMain.Sgroup = snapshot.ConvertTo<Group>();
+                FSMain.Susers = snapshot.ConvertTo<Users>();
 
 
                 DocumentReference docRef2 = FSMain.database.Collection(coll).Document(docu).Collection("groups").Document(docu);
                 DocumentSnapshot snapshot2 = await docRef2.GetSnapshotAsync();
                 if (snapshot2.Exists)
                 {
-                    FSMain.Susers = snapshot2.ConvertTo<Users>();
+                    FSMain.Sgroup = snapshot2.ConvertTo<Group>();
                     btnClose_do();
                    
                 }
@@ -308,14 +308,14 @@ namespace lormeza
             if (snapshot.Exists)
             {
 
-                FSMain.Sgroup = snapshot.ConvertTo<Group>();
+                FSMain.Susers = snapshot.ConvertTo<Users>();
 
 
                 DocumentReference docRef2 = FSMain.database.Collection(coll).Document(docu).Collection("groups").Document(docu);
                 DocumentSnapshot snapshot2 = await docRef2.GetSnapshotAsync();
                 if (snapshot2.Exists)
                 {
-                    FSMain.Susers = snapshot2.ConvertTo<Users>();
+                    FSMain.Sgroup = snapshot2.ConvertTo<Group>();
                     MessageBox.Show(FSMain.Sgroup.gr_name + " ! " + FSMain.Susers.name + " 님  생성성공2!");
                     if (FSMain.SendEmailVerificationAsync(email.Text.Trim(),password.Text.Trim(),FireStoreUpload.ApiKey))
                         btnClose_do();
