@@ -82,7 +82,7 @@ namespace lormeza
                 proc_getdong(business_name.Text);
                 // The index is already 0 after proc_getdong, so this does not fire
                 // cdong_SelectedIndexChanged a second time.
-                cdong.SelectedIndex = 0;
+                if (cdong.Items.Count > 0) cdong.SelectedIndex = 0;
                 if (SetGrid_work(worksummaryid, "one", ""))
                 {
                     com.set_worksum0_Value(ref worksumDiv);
@@ -775,7 +775,6 @@ namespace lormeza
             {
                 ret = false;
                 gridControl2.DataSource = null;
-                gridView_work = null;
                 MessageBox.Show("error=>" + ex.Message.ToString());
             }
             finally
