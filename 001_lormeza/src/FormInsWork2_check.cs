@@ -181,6 +181,15 @@ namespace lormeza
             }
             return moveIndex;
         }
+        private int grid_row_of(string key)
+        {
+            for (int r = 0; r < gridView_work.DataRowCount; r++)
+            {
+                if (key != null && key.Equals(gridView_work.GetRowCellValue(r, "ID")))
+                    return r;
+            }
+            return 0;
+        }
         #endregion 필드 Move
 
         private void proc_getdong(string busi)
@@ -304,7 +313,7 @@ namespace lormeza
             // proc_getdong already moved the selection from -1 to 0, which raised
             // cdong_SelectedIndexChanged and filled the grid and floor list. Assigning the same
             // index again raises no second event.
-            cdong.SelectedIndex = 0;
+            if (cdong.Items.Count > 0) cdong.SelectedIndex = 0;
         }
         #region Custom Functions
         private bool SetGrid_work(string worksummaryid_, string div, string fullkey__)
@@ -335,7 +344,7 @@ namespace lormeza
             finally
             {
                 btnQuery.Enabled = true;
-                var indx = move_datagrid(fullkey__);
+                var indx = grid_row_of(fullkey__);
                 this.gridView_work.ClearSelection();
                 this.gridView_work.FocusedRowHandle = indx;
                 this.gridView_work.SelectRow(indx);
@@ -456,7 +465,9 @@ namespace lormeza
         }
         private void btnPost_Click(object sender, EventArgs e)
         {
-            fullkey_ = gridView_work.GetRowCellValue(gridView_work.FocusedRowHandle, "ID").ToString();
+            // A supervisor saves no edits, also when an attachment button calls this save.
+            if (FSMain.BusiDiv3.Equals("2") && FSMain.Femp_div.Contains("감독관")) return;
+            fullkey_ = gridView_work.GetRowCellValue(gridView_work.FocusedRowHandle, "ID")?.ToString();
             if (
                  FSMain.auth_Token != null && fullkey_ != null)
             {
@@ -670,6 +681,7 @@ namespace lormeza
         }
         private void btnDeleteSub_Click(object sender, EventArgs e)
         {
+            StrListClear();
             if (listBox1.SelectedIndex > -1)
             {
                 int i = listBox1.SelectedIndex;
@@ -737,9 +749,9 @@ namespace lormeza
         private void button3_Click(object sender, EventArgs e)
         {
             StrListClear();
-            fullkey_ = gridView_work.GetRowCellValue(gridView_work.FocusedRowHandle, "ID").ToString();
             //key값 확인
             if (this.gridView_work.FocusedRowHandle < 0) return;
+            fullkey_ = gridView_work.GetRowCellValue(gridView_work.FocusedRowHandle, "ID").ToString();
             int i = listBox1.SelectedIndex;
             if (i < 0)
             {
