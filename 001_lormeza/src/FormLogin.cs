@@ -216,6 +216,11 @@ namespace lormeza
                     }
 
                 }
+                else
+                {
+                    showPro.close(pgid_);
+                    MessageBox.Show("이메일과 비밀번호를 정확히 입력하세요!");
+                }
             }
             else
             {
