@@ -63,9 +63,8 @@ namespace lormeza
             catch (Exception ex)
             {
                 gridControl1.DataSource = null;
-                gridView_rpt = null;
                 MessageBox.Show("error=>" + ex.Message.ToString());
-
+                return false;
             }
             finally
             {
@@ -89,10 +88,10 @@ namespace lormeza
             dt.Rows.Clear();
             for (int i = 0; i < FSMain.sUsers.Count(); i++)
             {
-                dt.Rows.Add(FSMain.sUsers[i].userid.ToString(), FSMain.sUsers[i].email.ToString(),
-                     FSMain.sUsers[i].password.ToString(),
-                    FSMain.sUsers[i].centerid.ToString(), FSMain.sUsers[i].name.ToString(),
-                    FSMain.sUsers[i].project.ToString(), FSMain.sUsers[i].tel.ToString()
+                dt.Rows.Add(FSMain.sUsers[i].userid?.ToString(), FSMain.sUsers[i].email?.ToString(),
+                     FSMain.sUsers[i].password?.ToString(),
+                    FSMain.sUsers[i].centerid?.ToString(), FSMain.sUsers[i].name?.ToString(),
+                    FSMain.sUsers[i].project?.ToString(), FSMain.sUsers[i].tel?.ToString()
                    );
             }
             return dt;
