@@ -136,9 +136,10 @@ namespace lormeza
                 }
             }catch(Exception ex)
             {
-                // An exception sets no DialogResult and does not close the form. The user closes
-                // it with button1, which reports OK.
-                MessageBox.Show("File Download Error");
+                InputFile = "";
+                MessageBox.Show("File Download Error \n" + ex.Message);
+                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                Close();
             }
         }
 
@@ -200,7 +201,11 @@ namespace lormeza
             }
             catch (Exception ex)
             {
-                MessageBox.Show("File Download Error");
+                pictureBox1_.LoadCompleted -= new System.ComponentModel.AsyncCompletedEventHandler(this.pictureBox1_LoadCompleted);
+                InputFile = "";
+                MessageBox.Show("File Download Error \n" + ex.Message);
+                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                Close();
             }
 
 
@@ -230,7 +235,10 @@ namespace lormeza
             }
             catch (Exception ex)
             {
-                MessageBox.Show("File Download Error");
+                InputFile = "";
+                MessageBox.Show("File Download Error \n" + ex.Message);
+                this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                Close();
             }
         }
 
