@@ -227,8 +227,8 @@ namespace lormeza
             }
             catch (Exception e)
             {
-                gridControl1.DataSource = null;
-                gridView_rpt = null;
+                gridControl2.DataSource = null;
+                gridView.Columns.Clear();
                 MessageBox.Show("error=>" + e.Message.ToString());
             }
             finally
@@ -550,13 +550,13 @@ namespace lormeza
                 FireStoreUpload.file_updownload("deleteStoreage3", pictureBox1, pathL, fName, path1, aFilePath, false, "", true);
                 rptfilem.Text = "";
 
+                post_pdf_one("1");
+
                 try
                 {
                     if (File.Exists(aFilePath))
                     {
                         File.Delete(aFilePath);
-
-                        post_pdf_one("1");
                     }
                 }
                 catch (Exception E)
@@ -634,6 +634,7 @@ namespace lormeza
             {
                 if (listBox1.SelectedIndex > (-1))
                 {
+                    lst.RemoveAll(x => x.Length < 2);
                     int tag = listBox1.SelectedIndex;
 
                   
@@ -842,7 +843,6 @@ namespace lormeza
             catch (Exception e)
             {
                 gridControl1.DataSource = null;
-                gridView_rpt = null;
                 MessageBox.Show("error=>" + e.Message.ToString());
             }
             finally
@@ -1044,6 +1044,11 @@ namespace lormeza
             {
                 // Deletion order is the document first, then the main PDF through btnDelete_Click,
                 // then each uploaded attachment in lst, both remote and local.
+                if (gridView.FocusedRowHandle < 0)
+                {
+                    return;
+                }
+
                 string copykey = gridView.GetRowCellValue(gridView.FocusedRowHandle, "fullkey").ToString();
 
                 var addTask = await Task.WhenAny(FSMain.Del_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", worksummaryid_, "Report0", copykey));
@@ -1053,13 +1058,13 @@ namespace lormeza
                 {
                     if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                     {
-                        string pathL = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + ProgramID;
+                        string pathL = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
 
                         string path1 = lst[i];
 
                         FireStoreUpload.file_updownload("deleteStoreage3", pictureBox1, pathL, fName, path1, "", false, "", true);
 
-                        string fol = FSMain.ExePath + businame_ + "\\Report" + "\\" + ProgramID + "\\" + fullkey_ + "\\" + lst[i];
+                        string fol = FSMain.ExePath + businame_ + "\\Report" + "\\" + Title + "\\" + fullkey_ + "\\" + lst[i];
 
                         if (File.Exists(fol))
                         {
@@ -1114,8 +1119,8 @@ namespace lormeza
 
             exc.ProgramID = aProgramID;
             exc.Title = aTitle;
-            exc.Title2 = aFieldNM;
-            exc.FieldNM = aTitle02;
+            exc.Title2 = aTitle02;
+            exc.FieldNM = aFieldNM;
             exc.ProgramID = aProgramID;
             exc.FieldNMVal = FieldNMVal;
             // worksummaryid_index must be a valid index into FSMain.sWorksummary.
@@ -1137,8 +1142,8 @@ namespace lormeza
 
             exc.ProgramID = aProgramID;
             exc.Title = aTitle;
-            exc.Title2 = aFieldNM;
-            exc.FieldNM = aTitle02;
+            exc.Title2 = aTitle02;
+            exc.FieldNM = aFieldNM;
             exc.ProgramID = aProgramID;
             exc.FieldNMVal = FieldNMVal;
             exc.worksum = FSMain.sWorksummary[worksummaryid_index];
