@@ -362,7 +362,7 @@ namespace lormeza
             if (selectedRowHandles.Length < 1) return;
             // This second selection is the checked report templates, separate from the date-range
             // work indices.
-            int[] selectedRowHandles_fin = gridView_rpt.GetSelectedRows();
+            int[] selectedRowHandles_fin = gridView_rpt != null ? gridView_rpt.GetSelectedRows() : new int[0];
             if (selectedRowHandles_fin.Length < 1)
             {
                 // Only this report requires checked templates; the others ignore the grid.
