@@ -374,7 +374,7 @@ namespace lormeza
         {
             sel_addIndex();
             if (selectedRowHandles.Length < 1) { return; }
-            int[] selectedRowHandles_fin = gridView_rpt.GetSelectedRows();
+            int[] selectedRowHandles_fin = gridView_rpt?.GetSelectedRows() ?? new int[0];
             if (selectedRowHandles_fin.Length < 1)
             {
                 MessageBox.Show("출력할 기록대장을 선택하세요! ");
