@@ -145,7 +145,9 @@ namespace lormeza
                 // File.Open with only a mode locks the file for others. The stream is closed
                 // before the upload step copies the same file.
                 stream = File.Open(fName, FileMode.Open);
-                Image picture_ = new Bitmap(stream);
+                Image picture_;
+                using (Bitmap src = new Bitmap(stream))
+                    picture_ = new Bitmap(src);
                 pictureBoxm.Image = picture_;
                 stream.Close();
                 Util.set_initialDir_PDF(Path.GetDirectoryName(fd.FileName));
@@ -223,7 +225,9 @@ namespace lormeza
                     if (File.Exists(successPath1))
                     {
                         FileStream stream_ = File.Open(successPath1, FileMode.Open);
-                        Image picture2_ = new Bitmap(stream_);
+                        Image picture2_;
+                        using (Bitmap src = new Bitmap(stream_))
+                            picture2_ = new Bitmap(src);
                         pictureBoxm.Image = picture2_;
                         stream_.Close();
                     }
@@ -454,7 +458,15 @@ namespace lormeza
                 // ".zip" is always appended to the chosen name. CreateFromDirectory throws if that
                 // file already exists.
                 string zipPath = dialog.FileName + ".zip";
-                ZipFile.CreateFromDirectory(saveP, zipPath);
+                try
+                {
+                    ZipFile.CreateFromDirectory(saveP, zipPath);
+                }
+                catch (IOException ex)
+                {
+                    MessageBox.Show(ex.Message.ToString());
+                    return;
+                }
                 // Opens the folder that holds the new archive.
                 System.Diagnostics.Process.Start(Path.GetDirectoryName(zipPath));
             }           
