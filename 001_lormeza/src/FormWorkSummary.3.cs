@@ -107,7 +107,6 @@ namespace lormeza
             catch (Exception ex)
             {
                 gridControl2.DataSource = null;
-                gridViewt = null;
 
                 MessageBox.Show("error=>" + ex.Message.ToString());
             }
