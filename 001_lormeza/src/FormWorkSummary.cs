@@ -199,11 +199,11 @@ namespace lormeza
 
             if (File.Exists(localPath))
             {
-                // The file is opened and closed here and then the bitmap is shown. GDI+ may still
-                // read from the stream after it is closed, so a change to how the image is loaded
-                // should keep the bitmap usable on its own.
+                // The bitmap shown is a copy, so it stays usable after the stream is closed.
                 FileStream fileStream = File.Open(localPath, FileMode.Open);
-                Image img = new Bitmap(fileStream);
+                Image img;
+                using (Bitmap src = new Bitmap(fileStream))
+                    img = new Bitmap(src);
                 pictureBoxm.Image = img;
                 fileStream.Close();
             }
@@ -245,9 +245,6 @@ namespace lormeza
             catch (Exception e)
             {
                 gridControl1.DataSource = null;
-                // After an error the field is set to null, yet the finally block still passes it
-                // by ref to get_worksum0_Value.
-                gridView_worksum = null;
                 MessageBox.Show("error=>" + e.Message.ToString());
             }
             finally
