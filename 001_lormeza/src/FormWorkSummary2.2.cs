@@ -76,10 +76,14 @@ namespace lormeza
                 //사용자가 선택한 파일을 fName 변수에 저장한다.
                 this.fName = dlg.FileName;
                 // The file is read through a stream that is closed after the Bitmap is built; the
-                // Bitmap may still rely on that stream when it is drawn.
+                // Bitmap shown is a copy, so it does not rely on that stream when it is drawn.
                 this.stream = File.Open(this.fName, FileMode.Open);
                 //사용자가 가진 이미지 파일을 pictureBoxm 에 표시한다.
-                Image img = new Bitmap(this.stream);
+                Image img;
+                using (Image src = Image.FromStream(this.stream))
+                {
+                    img = new Bitmap(src);
+                }
                 pictureBoxm.Image = img;
                 this.stream.Close();
                 //PDF 저장디렉토리 유지시킴
@@ -417,9 +421,16 @@ namespace lormeza
                 // ".zip" is always appended, so a name that already ends in .zip becomes
                 // name.zip.zip; an existing archive of that name makes CreateFromDirectory throw.
                 string zipnm = dlgSave.FileName + ".zip";
-                ZipFile.CreateFromDirectory(dirpath, zipnm);
-                // The folder holding the archive is opened in Explorer.
-                Process.Start(Path.GetDirectoryName(zipnm));
+                try
+                {
+                    ZipFile.CreateFromDirectory(dirpath, zipnm);
+                    // The folder holding the archive is opened in Explorer.
+                    Process.Start(Path.GetDirectoryName(zipnm));
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message.ToString());
+                }
             }
         }
 
