@@ -475,8 +475,8 @@ namespace lormeza
             catch (Exception ex)
             {
                 gridControl1.DataSource = null;
-                this.gridView_worksum = null;
                 MessageBox.Show("error=>" + ex.Message.ToString());
+                return false;
             }
             finally
             {
