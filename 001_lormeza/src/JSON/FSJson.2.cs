@@ -421,9 +421,9 @@ namespace lormeza.JSON
             {
                 Task<bool> task = this.GetAllDocuments_worksum(FSMain.get_areauser(), FSMain.get_groupsimg(), "worksummary");
                 await Task.WhenAny(task);
-                // Unlike goods and work, the file is written even when the fetch returned no
-                // summaries or failed.
-                writeJson_worksummary();
+                // Like goods and work, the file is written only when the fetch succeeded and
+                // returned summaries.
+                if (task.Result && FSMain.sWorksummary.Count > 0) writeJson_worksummary();
                 IsDo = false;
             }
             return IsDo;
