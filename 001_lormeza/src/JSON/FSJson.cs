@@ -418,10 +418,10 @@ namespace lormeza.JSON
                 {
                     var task = await Task.WhenAny(GetAllDocuments_worksum(FSMain.get_areauser(), FSMain.get_groupsimg(), "worksummary"));
 
-                    // Unlike the other write methods, this one has no count check. An empty fetch
-                    // still writes a file holding an empty list, and later calls will treat that
-                    // file as a valid cache.
-                    writeJson_worksummary();
+                    // The file is written only when the fetch succeeded and returned summaries,
+                    // so a failed or empty fetch is tried again on the next call.
+                    if (task.Result && FSMain.sWorksummary.Count > 0)
+                        writeJson_worksummary();
                     ret = false;
                 }
 
