@@ -23,6 +23,7 @@ namespace lormeza.Module
         private string worksummaryid;
         private string fullkey_;
         private int fcdongindex;
+        private List<Task> pendingPosts = new List<Task>();
         public FormInsStepw()
         {
             InitializeComponent();
@@ -105,8 +106,10 @@ namespace lormeza.Module
 
                 // Task.WhenAny over a single task completes when that task does, so reading Result
                 // here does not block.
-                _ = (await Task.WhenAny(FSMain.Add_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", worksummaryid, "stepw",
-                          newname, DicData_Stepw))).Result;
+                var addTask = FSMain.Add_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", worksummaryid, "stepw",
+                          newname, DicData_Stepw);
+                pendingPosts.Add(addTask);
+                _ = (await Task.WhenAny(addTask)).Result;
 
             }
 
@@ -395,7 +398,6 @@ namespace lormeza.Module
             catch (Exception ex)
             {
                 gridControl2.DataSource = null;
-                gridView_stepw = null;
                 MessageBox.Show("error=>" + ex.Message.ToString());
             }
             finally
@@ -506,8 +508,10 @@ namespace lormeza.Module
                 showPro.showDes(this.Text, "기본생성중입니다..");
                 selno = worksumDiv.SelectedIndex;
 
+                pendingPosts.Clear();
                 for (int i = 0; i < cdong.Items.Count; i++)
                 {
+                    cdong.SelectedIndex = i;
                     if (cb1.Checked)
                     {
                         Post_All("1공사전단계");
@@ -528,6 +532,8 @@ namespace lormeza.Module
                         Post_All("3공사완료단계");
                     }
                 }
+
+                await Task.WhenAll(pendingPosts);
 
                 if ((await Task.WhenAny(FSMain.GetAllDocuments_stepw(FSMain.get_areauser(), FSMain.get_groupsimg(), "worksummary", worksummaryid))).Result > 0)
                 {
