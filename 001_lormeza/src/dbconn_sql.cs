@@ -35,7 +35,7 @@ namespace lormeza
             bool Result = false;
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create(Furl + "RSHOPBUILDER_SP_INSERT.jsp?" + "code=" + code + "&paramw=" + RR4_);
+                var request = (HttpWebRequest)WebRequest.Create(Furl + "RSHOPBUILDER_SP_INSERT.jsp?" + "code=" + Uri.EscapeDataString(code ?? "") + "&paramw=" + Uri.EscapeDataString(RR4_ ?? ""));
                 request.ContentType = "application/json";
                 request.Method = "POST";
                 using (var streamWriter = new StreamWriter(request.GetRequestStream()))//리퀘스트처리
@@ -66,7 +66,7 @@ namespace lormeza
 
             try
             {
-                var request = (HttpWebRequest)WebRequest.Create(Furl + "RSHOPBUILDER_SP_SELECTE.jsp?" + "code=" + code_ + "&paramw=" + paramw_);
+                var request = (HttpWebRequest)WebRequest.Create(Furl + "RSHOPBUILDER_SP_SELECTE.jsp?" + "code=" + Uri.EscapeDataString(code_ ?? "") + "&paramw=" + Uri.EscapeDataString(paramw_ ?? ""));
                 request.ContentType = "application/json";
                 request.Method = "POST";
                 using (var streamWriter = new StreamWriter(request.GetRequestStream()))
