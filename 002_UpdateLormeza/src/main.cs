@@ -182,6 +182,12 @@ namespace UpdateLormeza
 		void fileDownloader_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 		{
 			string file = (sender as WebClient).QueryString["file"];
+			if (e.Error != null || e.Cancelled)
+			{
+				System.Windows.Forms.MessageBox.Show("오류 : " + (e.Error != null ? e.Error.Message : file));
+				IsClose = false;
+				return;
+			}
 
 			string file2 = ExePath + file;
 			string tmpSetupPath = ExePath + file.Substring(0, file.Length - 4);
@@ -258,6 +264,7 @@ namespace UpdateLormeza
 					IsClose = false;
 				}
 			}
+			IsClose = false;
 		}
 
 		/// <summary>
