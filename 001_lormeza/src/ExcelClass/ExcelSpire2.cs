@@ -2690,6 +2690,11 @@ namespace lormeza.ExcelClass
             {
                 if (i % 24 == 0 && i > 2)
                 {
+                    if (pdf__.Equals("PDF"))
+                    {
+                        string pdfN = FSMain.ExePath + business_name + @"\PDFDay\" + workid_ + "_" + cnt.ToString() + ".PDF";
+                        sheet_SaveToPdf(pdfN, false);
+                    }
                     cnt++;
                     addSheet_new(workid_, workid_ + "_" + cnt.ToString());
                     makerow = 6;
