@@ -85,9 +85,6 @@ namespace lormeza
             catch (Exception err)
             {
                 this.gridControl1.DataSource = null;
-                // From here on, gridView_cust is null. Later handlers that use it will throw until
-                // the form is recreated.
-                this.gridView_cust = null;
                 MessageBox.Show("error=>" + err.Message.ToString());
                 Util.ReSetButton(FormMain.formmain, true);
             }
