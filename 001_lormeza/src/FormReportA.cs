@@ -205,7 +205,6 @@ namespace lormeza
             catch (Exception e)
             {
                 this.gridControl1.DataSource = null;
-                this.gridView_rpt = null;
                 MessageBox.Show("error=>" + e.Message.ToString());
             }
             finally
@@ -575,6 +574,7 @@ namespace lormeza
         private void btnDeleteSub_Click(object sender, EventArgs e)
         {
             if (gridView.FocusedRowHandle < 0) { return; }
+            StrListClear();
             String fName5 = "";
             //리스트 박스에서 삭제
             int srow = listBox1.SelectedIndex;
@@ -766,7 +766,6 @@ namespace lormeza
             catch (Exception e)
             {
                 this.gridControl1.DataSource = null;
-                this.gridView_rpt = null;
                 MessageBox.Show("error=>" + e.Message.ToString());
             }
             finally
