@@ -44,7 +44,6 @@ namespace lormeza
             catch (Exception exception)
             {
                 this.gridControl2.DataSource = null;
-                this.gridViewt = null;
                 MessageBox.Show("error=>" + exception.Message.ToString());
             }
             finally
@@ -160,7 +159,9 @@ namespace lormeza
                         if (System.IO.File.Exists(path))
                         {
                             FileStream stream = File.Open(path, FileMode.Open);
-                            Image image = new Bitmap(stream);
+                            Image image;
+                            using (Bitmap src = new Bitmap(stream))
+                                image = new Bitmap(src);
                             this.pictureBoxm.Image = image;
                             stream.Close();
                         }
@@ -194,7 +195,9 @@ namespace lormeza
                 if (System.IO.File.Exists(path))
                 {
                     FileStream stream = File.Open(path, FileMode.Open);
-                    Image image = new Bitmap(stream);
+                    Image image;
+                    using (Bitmap src = new Bitmap(stream))
+                        image = new Bitmap(src);
                     this.pictureBoxm.Image = image;
                     stream.Close();
                 }
