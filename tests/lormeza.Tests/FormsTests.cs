@@ -212,6 +212,17 @@ namespace lormeza.Tests
         }
 
         [Fact]
+        public void J03_WrongPasswordClosesTheWaitFormAndSaysSo()
+        {
+            Account("lead@mail.test", "seo02_1_홍길동");
+            var login = Login("lead@mail.test", true);
+            C<TextBox>(login, "passwd").Text = "abc999";
+            Handler(login, "btnLogin_Click");
+            Assert.Contains("이메일과 비밀번호를 정확히 입력하세요!", messages);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is WaitForm1);
+        }
+
+        [Fact]
         public void J06_ExpiredResidentLicenceStopsAtTheLogin()
         {
             string uid = Account("lead@mail.test", "seo02_1_홍길동");
@@ -426,6 +437,18 @@ namespace lormeza.Tests
             Assert.Equal("1동_1공사전단계", Records("p1", "stepw").Single().Id);
             Click(st, "btnNew", 1500);
             Assert.Contains("1동_1공사전단계 이미 자료가 존재합니다. 확인바랍니다.", messages);
+        }
+
+        [Fact]
+        public void J43_StageRecordsAreCreatedForEveryBuilding()
+        {
+            AddProject("p1", "사옥신축", "2", "A동,B동");
+            var st = Open(new Module.FormInsStepw());
+            Until(() => C<ComboBox>(st, "cdong").Items.Count > 0);
+            C<CheckBox>(st, "cb1").Checked = true;
+            Click(st, "btnNew", 1500);
+            Assert.True(Until(() => Records("p1", "stepw").Count == 2));
+            Assert.Equal(new[] { "1동_1공사전단계", "2동_1공사전단계" }, Records("p1", "stepw").Select(r => r.Id).OrderBy(id => id));
         }
 
         [Fact]

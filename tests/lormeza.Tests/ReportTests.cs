@@ -205,6 +205,31 @@ namespace lormeza.Tests
             Assert.Null(b.GetSheet("03E_검측요청서처리대장"));
         }
 
+        // J57 (PDF, from FormReportA): a register longer than one page prints every page, 비상주 (23 records a page) and
+        // 상주 (24 a page).
+        [Fact]
+        public void RegisterPdfPrintsEveryPage()
+        {
+            const string title = "03E_검측요청서처리대장";
+            var fields = new[] { "일자", "내용", "비고", "확인" };
+            void Records(string grp)
+            {
+                Project(grp);
+                for (int i = 0; i < 25; i++)
+                    Under(grp, "ReportA", $"202401051000{i:00}_Rpt03E", Rec<ReportA>("programid", "Rpt03E", "dt", "20240105", "fullkey", $"202401051000{i:00}_Rpt03E", "field2", "검측 " + i));
+                FSMain.GetAllDocuments_worksum("t01", grp, "worksummary").Wait();
+                FSMain.GetAllDocuments_ReportA(Ws, "Rpt03E", "20240101", "20241231").Wait();
+            }
+            Records("groups");
+            new ExcelSpire { Title = title, FieldNMVal = fields, worksum = FSMain.sWorksummary[0], business_name = Biz, pdf__ = "PDF", SaveFolder = outDir + "/1" }.fmReport0List_PDF(title);
+            FSMain.BusiDiv = "2";
+            Records("groups2");
+            new ExcelSpire2 { Title = title, FieldNMVal = fields, div3Val = new[] { "1", "2", "3", "4" }, worksum = FSMain.sWorksummary2[0], business_name = Biz, pdf__ = "PDF", SaveFolder = outDir + "/2" }.fmReportAList_PDF(title);
+
+            Assert.Equal(2, Pages(outDir + "/1/" + Biz + "_" + title + ".pdf"));
+            Assert.Equal(2, Pages(outDir + "/2/" + Biz + "_" + title + ".pdf"));
+        }
+
         // J62 (비상주, PDF): 공사감리일지 makes one page per day of work and merges them, also while no checklist
         // texts are stored for the answers.
         [Fact]
@@ -308,6 +333,23 @@ namespace lormeza.Tests
             Assert.Equal("규준틀 위치 확인", Cell(b, "2024-01-05", 10, 5));
             Assert.Equal("", Text(b, "2024-01-05", 11, 5));
             Assert.Equal("v", Cell(b, "20240105_가설공사_1동_체크리스트", 6, 5));
+            Assert.Equal("가설공사", Cell(b, "20240105_가설공사_1동_현장사진", 3, 3));
+        }
+
+        // J51: of two items on one day, the first's single-trade report shows its own checklist and photo sheet.
+        [Fact]
+        public void SingleWorkItemReportOfASharedDayShowsThatItem()
+        {
+            Project("groups");
+            Work("20240105", "가설공사", "filename3", "1");
+            Work("20240105", "토공사", "filename3", "2");
+            ExcelSpire x = Report1("EXCEL", "단일공종");
+            x.workid__ = "20240105_가설공사_1동";
+            x.work = FSMain.sWork[0];
+            x.fmInsWork_single(x.work, x.workid__);
+
+            XSSFWorkbook b = Xlsx(outDir + "/" + Biz + "_1동_20240105_가설공사_1동.xlsx");
+            Assert.Equal("가설공사", Cell(b, "20240105_가설공사_1동_체크리스트", 2, 3));
             Assert.Equal("가설공사", Cell(b, "20240105_가설공사_1동_현장사진", 3, 3));
         }
 

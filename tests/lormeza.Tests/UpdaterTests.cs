@@ -140,6 +140,23 @@ public class Boxes : MarshalByRefObject
         }
 
         [Fact]
+        public void MissingListedZipShowsTheErrorAndEnds()
+        {
+            File.Delete(Path.Combine(site, "BinA.zip"));
+            WriteUpdateTxt("code=2.0.0.0[url]");
+            Assert.Contains("404", Assert.Single(RunUpdater()));
+            Assert.False(File.Exists(started));
+        }
+
+        [Fact]
+        public void DownloadedProgramOfAnotherVersionIsNotStartedAndTheUpdaterEnds()
+        {
+            WriteUpdateTxt("code=3.0.0.0[url]");
+            Assert.Empty(RunUpdater());
+            Assert.False(File.Exists(started));
+        }
+
+        [Fact]
         public void UpdateTxtWithoutCodeShowsServerUrlError()
         {
             WriteUpdateTxt("version=2.0.0.0");
