@@ -29,9 +29,9 @@ namespace UpdateLormeza
 		string GV_UPGRADE_URL = ConfigurationManager.AppSettings["UpgradeUrl"];
 		public Main(string ConnStr_)
 		{
-			bool aa_ = isduplicate_exe("lormeza");
-            bool bb_ = isduplicate_exe("UpdateLormeza");
-            if (aa_|| bb_)
+			bool lormezaRunning = isduplicate_exe("lormeza");
+            bool updaterRunning = isduplicate_exe("UpdateLormeza");
+            if (lormezaRunning|| updaterRunning)
 			{
 				MessageBox.Show("이미 SASAC 이 실행되어있습니다!");
 			}
@@ -86,27 +86,27 @@ namespace UpdateLormeza
                 }
 
                 ExePath = System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar; // the started program needs its path in this system's form
-				string[] aaa = content.Split(new string[] { "ExeFile=" }, StringSplitOptions.None);
-				string[] bbb = aaa[1].Split(new string[] { "[urlupdate]" }, StringSplitOptions.None);
-				ExeFile = bbb[0].Trim();
+				string[] afterExeFile = content.Split(new string[] { "ExeFile=" }, StringSplitOptions.None);
+				string[] exeFileParts = afterExeFile[1].Split(new string[] { "[urlupdate]" }, StringSplitOptions.None);
+				ExeFile = exeFileParts[0].Trim();
 
-				string[] ccc = content.Split(new string[] { "codeupdate=" }, StringSplitOptions.None);
-				string[] ddd = ccc[1].Split(new string[] { "[setupfile]" }, StringSplitOptions.None);
-				string aco = ddd[0].Trim();
+				string[] afterCodeUpdate = content.Split(new string[] { "codeupdate=" }, StringSplitOptions.None);
+				string[] codeUpdateParts = afterCodeUpdate[1].Split(new string[] { "[setupfile]" }, StringSplitOptions.None);
+				string updaterCode = codeUpdateParts[0].Trim();
 
-				string[] aaa2 = content.Split(new string[] { "ExeFileupdate=" }, StringSplitOptions.None);
-				string[] bbb2 = aaa2[1].Split(new string[] { "[updatever]" }, StringSplitOptions.None);
-				string ExeFile2 = bbb2[0].Trim();
+				string[] afterExeFileUpdate = content.Split(new string[] { "ExeFileupdate=" }, StringSplitOptions.None);
+				string[] exeFileUpdateParts = afterExeFileUpdate[1].Split(new string[] { "[updatever]" }, StringSplitOptions.None);
+				string ExeFile2 = exeFileUpdateParts[0].Trim();
 
-				string[] ccc2 = content.Split(new string[] { "setupname=" }, StringSplitOptions.None);
-				string[] ddd2 = ccc2[1].Split(new string[] { "[file]" }, StringSplitOptions.None);
-				string aco2 = ddd2[0].Trim();
+				string[] afterSetupName = content.Split(new string[] { "setupname=" }, StringSplitOptions.None);
+				string[] setupNameParts = afterSetupName[1].Split(new string[] { "[file]" }, StringSplitOptions.None);
+				string setupName = setupNameParts[0].Trim();
 
-				var vvvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile2);
+				var updaterVersion = FileVersionInfo.GetVersionInfo(ExePath + ExeFile2);
 
-				if (!aco.Equals(vvvv.FileVersion))
+				if (!updaterCode.Equals(updaterVersion.FileVersion))
 				{
-					FileList = aco2;
+					FileList = setupName;
 					IsDown = false;
 					btnUpdate_Click_proc();
 				}
@@ -114,19 +114,18 @@ namespace UpdateLormeza
 				{
 					if (File.Exists(ExePath + ExeFile))
 					{
-						var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+						var programVersion = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
 
-						if (downver.Equals(vvv.FileVersion))
+						if (downver.Equals(programVersion.FileVersion))
 						{
 							IsClose = false;
 							Process.Start(ExePath + ExeFile);
 							return;
 						}
 					}
-					string[] ccc2s = content.Split(new string[] { "[file]" }, StringSplitOptions.None);
-					string[] ddd2s = ccc2s[1].Split(new string[] { "name=" }, StringSplitOptions.None);
-					string aco2s = ddd2s[1].Trim();
-					FileList = aco2s;
+					string[] afterFile = content.Split(new string[] { "[file]" }, StringSplitOptions.None);
+					string[] fileParts = afterFile[1].Split(new string[] { "name=" }, StringSplitOptions.None);
+					FileList = fileParts[1].Trim();
 					IsDown = true;
 					btnUpdate_Click_proc();
 				}
@@ -147,7 +146,7 @@ namespace UpdateLormeza
 
 				for (int j = 0; j < files.Length; j++)
 				{
-					var t1 = btnUpdate_Do(files[j]);
+					btnUpdate_Do(files[j]);
 
 					Util.Delay(300);
 				}
@@ -155,7 +154,7 @@ namespace UpdateLormeza
 		}
 		public async Task<bool> btnUpdate_Do(string file)
 		{
-			bool isdp = false;
+			bool downloadStarted = false;
 			try
 			{
 
@@ -168,16 +167,16 @@ namespace UpdateLormeza
 					fileDownloader.DownloadFileCompleted += fileDownloader_DownloadFileCompleted;
 					fileDownloader.DownloadFileAsync(new Uri(GV_UPGRADE_URL + file), tmpSetupPath, tmpSetupPath);
 
-					isdp = true;
+					downloadStarted = true;
 				}
 
 			}
 			catch (Exception ex)
 			{
-				isdp = false;
+				downloadStarted = false;
                 System.Windows.Forms.MessageBox.Show("오류 : " + ex.Message);
 			}
-			return isdp;
+			return downloadStarted;
 		}
 		void fileDownloader_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
 		{
@@ -247,8 +246,8 @@ namespace UpdateLormeza
 		{
 			if (File.Exists(ExePath + ExeFile))
 			{
-				var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
-				if (downver.Equals(vvv.FileVersion))
+				var programVersion = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+				if (downver.Equals(programVersion.FileVersion))
 				{
 					Process.Start(ExePath + ExeFile);
 					IsClose = false;
@@ -257,8 +256,8 @@ namespace UpdateLormeza
 			}
 			if (IsDown)
 			{
-				var vvv = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
-				if (downver.Equals(vvv.FileVersion))
+				var programVersion = FileVersionInfo.GetVersionInfo(ExePath + ExeFile);
+				if (downver.Equals(programVersion.FileVersion))
 				{
 					Process.Start(ExePath + ExeFile);
 					IsClose = false;
@@ -292,7 +291,7 @@ namespace UpdateLormeza
 		/// <param name="exename"> eve,evet,src..</param>
 		public bool isduplicate_exe(string exename)
 		{
-			bool aaa = false;
+			bool duplicate = false;
 			Process[] aProcess = Process.GetProcessesByName(exename);
 			if (aProcess.Length != 0)
 			{
@@ -302,12 +301,12 @@ namespace UpdateLormeza
 				{
 					if (p.Id != aProc.Id)
 					{
-						aaa = true;
-						return aaa;
+						duplicate = true;
+						return duplicate;
 					}
 				}
 			}
-			return aaa;
+			return duplicate;
 		}
 		/// <summary>
 		/// Procedure  : Register exe path
