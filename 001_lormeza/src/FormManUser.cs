@@ -157,8 +157,7 @@ namespace lormeza
                             await Task.WhenAny(Update_users_onerecord(userid_, true));
 
                             //로드한다..
-                            bool fff = SetGrid_Users("");
-                            if (fff == true)
+                            if (SetGrid_Users(""))
                             {
                                 gridView_rpt.ClearSelection();
                                 gridView_rpt.FocusedRowHandle = fin;

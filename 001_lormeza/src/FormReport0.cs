@@ -140,7 +140,7 @@ namespace lormeza
                 }
             }
 
-            bool kk = SetGrid_ReportTypeA("");
+            bool shown = SetGrid_ReportTypeA("");
             // An empty result leaves no focused row. The previous focus is restored only when one
             // exists.
             if (gridView.FocusedRowHandle < 0)
@@ -148,7 +148,7 @@ namespace lormeza
                 return;
             }
 
-            if (kk)
+            if (shown)
             {
                 gridView.ClearSelection();
                 gridView.FocusedRowHandle = fin;
@@ -242,12 +242,12 @@ namespace lormeza
         {
             // Each comma-separated item becomes one choice, so "Y,N" gives two.
             string[] strlist = str.Split(',');
-            RepositoryItemComboBox aa = new RepositoryItemComboBox();
-            aa.Items.AddRange(strlist);
-            this.gridControl2.RepositoryItems.Add(aa);
-            gridView.Columns[ind].ColumnEdit = aa;
+            RepositoryItemComboBox combo = new RepositoryItemComboBox();
+            combo.Items.AddRange(strlist);
+            this.gridControl2.RepositoryItems.Add(combo);
+            gridView.Columns[ind].ColumnEdit = combo;
 
-            return aa;
+            return combo;
         }
 
         public DataTable Datatable_ReportTypeA()

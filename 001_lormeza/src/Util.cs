@@ -118,28 +118,28 @@ namespace lormeza
             return controlsFound;
         }
 
-        public static string ConSpaceZero(string aa)
+        public static string ConSpaceZero(string value)
         {
             string dat = "0";
 
             // Null or empty returns ""; any other string comes back unchanged.
-            if (aa == null || aa.ToString().Length < 1)
+            if (value == null || value.ToString().Length < 1)
             {
                 dat = "";
                 return dat;
             }
 
-            if (aa.Length < 1) dat = "0";
-            else dat = aa;
+            if (value.Length < 1) dat = "0";
+            else dat = value;
 
             return dat;
         }
 
-        public static string ConIntToStr(int aa)
+        public static string ConIntToStr(int value)
         {
             string dat = "";
 
-            if (aa.ToString().Length < 1)
+            if (value.ToString().Length < 1)
             {
                 dat = "";
                 return dat;
@@ -148,15 +148,15 @@ namespace lormeza
             if (dat.Equals("0")) dat = "";
             // With "#,###", zero formats as an empty string and 1234567 as "1,234,567", using the
             // current culture's group separator.
-            dat = string.Format("{0:#,###}", Util.ToInt32(aa));
+            dat = string.Format("{0:#,###}", Util.ToInt32(value));
             return dat;
         }
 
-        public static string ConDouToStr(double aa)
+        public static string ConDouToStr(double value)
         {
             // Uses the current culture's number format. Zero becomes "".
-            string dat = Convert.ToDouble(aa).ToString();
-            if (aa.ToString().Length < 1)
+            string dat = Convert.ToDouble(value).ToString();
+            if (value.ToString().Length < 1)
             {
                 dat = "";
                 return dat;
@@ -166,10 +166,10 @@ namespace lormeza
             return dat;
         }
 
-        public static string ConDouToStr2(double aa)
+        public static string ConDouToStr2(double value)
         {
-            string dat = Convert.ToDouble(aa).ToString();
-            if (aa.ToString().Length < 1)
+            string dat = Convert.ToDouble(value).ToString();
+            if (value.ToString().Length < 1)
             {
                 dat = "0";
                 return dat;
@@ -184,26 +184,26 @@ namespace lormeza
             // Shows at least one and at most two decimals, padded on the left to width 4. So 2
             // gives " 2.0", 3.456 gives "3.46" and 12.5 gives "12.5". Zero returns "" before this
             // step.
-            dat = string.Format("{0:0.0#}", Convert.ToDouble(aa));
+            dat = string.Format("{0:0.0#}", Convert.ToDouble(value));
             dat = dat.PadLeft(4);
             return dat;
         }
 
-        public static int ConStrToInt(string aa)
+        public static int ConStrToInt(string value)
         {
             // Null or empty gives 0. Other text follows ToInt32(string), so non-digit text also
             // gives 0.
-            if (aa == null || aa.Length < 1) return 0;
-            return Util.ToInt32(aa);
+            if (value == null || value.Length < 1) return 0;
+            return Util.ToInt32(value);
         }
 
         /// <summary>
         /// Null, empty and "0" all become "". Any other value is returned unchanged.
         /// </summary>
-        public static string ConZeroTospace(string aa)
+        public static string ConZeroTospace(string value)
         {
-            string dat = aa;
-            if (aa == null || aa.Length < 1 || aa.Equals("0")) dat = "";
+            string dat = value;
+            if (value == null || value.Length < 1 || value.Equals("0")) dat = "";
 
             if (dat.Equals("0"))
             {
@@ -213,11 +213,11 @@ namespace lormeza
             return dat;
         }
 
-        public static double ConStrToDou(string aa)
+        public static double ConStrToDou(string value)
         {
-            if (aa == null || aa.Length < 1) return 0.0;
+            if (value == null || value.Length < 1) return 0.0;
             // Parsed with the current culture. Text that is not a number throws FormatException.
-            return Convert.ToDouble(aa);
+            return Convert.ToDouble(value);
         }
 
         /// <summary>
