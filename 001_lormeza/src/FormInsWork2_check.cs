@@ -181,15 +181,6 @@ namespace lormeza
             }
             return moveIndex;
         }
-        private int grid_row_of(string key)
-        {
-            for (int r = 0; r < gridView_work.DataRowCount; r++)
-            {
-                if (key != null && key.Equals(gridView_work.GetRowCellValue(r, "ID")))
-                    return r;
-            }
-            return 0;
-        }
         #endregion 필드 Move
 
         private void proc_getdong(string busi)
@@ -344,7 +335,9 @@ namespace lormeza
             finally
             {
                 btnQuery.Enabled = true;
-                var indx = grid_row_of(fullkey__);
+                // The grid shows one building's records, so the row is found in the grid, not in
+                // FSMain.sWorkCheck; an unknown key focuses the first row.
+                var indx = Math.Max(0, new Common().get_index_Gridview(ref gridView_work, "ID", fullkey__));
                 this.gridView_work.ClearSelection();
                 this.gridView_work.FocusedRowHandle = indx;
                 this.gridView_work.SelectRow(indx);

@@ -50,9 +50,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => list?.Count ?? 0;
 
-        /// <summary>The rows here are never grouped, so every row is a data row.</summary>
-        public int DataRowCount => RowCount;
-
         /// <summary>The row's position in the data source itself (a DataTable's Rows), whatever the grid's sort.</summary>
         public int GetDataSourceRowIndex(int rowHandle)
         {
