@@ -23,7 +23,6 @@ namespace lormeza.Module
         private string worksummaryid;
         private string fullkey_;
         private int fcdongindex;
-        private List<Task> pendingPosts = new List<Task>();
         public FormInsStepw()
         {
             InitializeComponent();
@@ -39,7 +38,7 @@ namespace lormeza.Module
 
         }
 
-        private async void Post_All(string aTag)
+        private async Task Post_All(string aTag)
         {
             clear_text();
             kong.Text = aTag;
@@ -106,10 +105,8 @@ namespace lormeza.Module
 
                 // Task.WhenAny over a single task completes when that task does, so reading Result
                 // here does not block.
-                var addTask = FSMain.Add_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", worksummaryid, "stepw",
-                          newname, DicData_Stepw);
-                pendingPosts.Add(addTask);
-                _ = (await Task.WhenAny(addTask)).Result;
+                _ = (await Task.WhenAny(FSMain.Add_Document_with_CustomID_4(FSMain.get_areauser(), FSMain.Fgr_cd, "groups", FSMain.Fgr_cd, "worksummary", worksummaryid, "stepw",
+                          newname, DicData_Stepw))).Result;
 
             }
 
@@ -508,32 +505,32 @@ namespace lormeza.Module
                 showPro.showDes(this.Text, "기본생성중입니다..");
                 selno = worksumDiv.SelectedIndex;
 
-                pendingPosts.Clear();
+                var posts = new List<Task>();
                 for (int i = 0; i < cdong.Items.Count; i++)
                 {
                     cdong.SelectedIndex = i;
                     if (cb1.Checked)
                     {
-                        Post_All("1공사전단계");
+                        posts.Add(Post_All("1공사전단계"));
                     }
                     if (cb2.Checked)
                     {
                         // Construction and suspension tags carry the round from cha, for example
                         // "2공사단계" plus "1차" gives "2공사단계1차", so each round gets its own record
                         // key.
-                        Post_All("2공사단계" + cha.Text);
+                        posts.Add(Post_All("2공사단계" + cha.Text));
                     }
                     if (cb23.Checked)
                     {
-                        Post_All("2공사중지단계" + cha.Text);
+                        posts.Add(Post_All("2공사중지단계" + cha.Text));
                     }
                     if (cb3.Checked)
                     {
-                        Post_All("3공사완료단계");
+                        posts.Add(Post_All("3공사완료단계"));
                     }
                 }
 
-                await Task.WhenAll(pendingPosts);
+                await Task.WhenAll(posts);
 
                 if ((await Task.WhenAny(FSMain.GetAllDocuments_stepw(FSMain.get_areauser(), FSMain.get_groupsimg(), "worksummary", worksummaryid))).Result > 0)
                 {
