@@ -216,9 +216,9 @@ namespace lormeza
             if (this.gridView_cust.FocusedRowHandle < 0) { return; }
             // Delete uses this code, not the code shown in the editor.
             cust_cd_ = gridView_cust.GetRowCellValue(gridView_cust.FocusedRowHandle, "관계자코드").ToString();
-            // The row handle is used as an index into FSMain.sCust. This holds only while the grid
-            // shows rows in list order, as built by Datatable_cust, with no sorting or filtering.
-            GetData_Of_A_Cust(gridView_cust.FocusedRowHandle);
+            // The grid's rows are built from FSMain.sCust in list order (Datatable_cust), so the
+            // row's data source index is its index there, whatever the grid's sort.
+            GetData_Of_A_Cust(gridView_cust.GetDataSourceRowIndex(gridView_cust.FocusedRowHandle));
         }
         private async void btnNew_Click(object sender, EventArgs e)
         {
@@ -464,7 +464,7 @@ namespace lormeza
                 {
                     Util.Delay(1000);
 
-                    if ((await Task.WhenAny(Update_cust_onerecord(cust_cd_,true))).Result > 0 && SetGrid_cust() == true)
+                    if ((await Task.WhenAny(Update_cust_onerecord(uCust["cust_cd"].ToString(),true))).Result > 0 && SetGrid_cust() == true)
                     {
                         var finedRow = FSMain.sCust.Count-1;
                         gridView_cust.ClearSelection();

@@ -405,6 +405,15 @@ namespace lormeza.Tests
             Click(cust, "btnGetMy", 2500);
             var divs = Docs(Area, Gr, "groups", Gr, "cust").Select(d => (string)d.ToDictionary()["cust_div"]).OrderBy(d => d);
             Assert.Equal(new[] { "감리자", "설계자" }, divs);
+
+            // Sorted by a header click, each focused row still loads its own party into the editors.
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)F(cust, "gridView_cust");
+            ((System.Data.DataTable)((DevExpress.XtraGrid.GridControl)F(cust, "gridControl1")).DataSource).DefaultView.Sort = "관계자코드 DESC";
+            foreach (int row in new[] { 1, 0 })
+            {
+                view.FocusedRowHandle = row;
+                Assert.Equal(view.GetRowCellValue(row, "관계자코드"), C<TextBox>(cust, "cust_cd").Text);
+            }
         }
 
         [Fact]
