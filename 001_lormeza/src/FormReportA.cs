@@ -966,11 +966,11 @@ namespace lormeza
                     if (lst[i].IndexOfAny(new[] { '\\', Path.DirectorySeparatorChar }) < 0 && lst[i].Length > 1)
                     {
                         //서버에서 삭제 ==============================================
-                        String DownPath = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + ProgramID;
+                        String DownPath = "report" + "^" + FSMain.Fgr_cd + "^" + businame_ + "^" + Title;
                         String DownFileName = lst[i];//파일+확장명
                         FireStoreUpload.file_updownload("deleteStoreage3", pictureBox1, DownPath, fName, DownFileName, "", false,"", true);
 
-                        String OutFile = FSMain.ExePath + businame_ + "\\Report\\" + ProgramID + "\\" + fullkey_ + "\\" + lst[i];
+                        String OutFile = FSMain.ExePath + businame_ + "\\Report\\" + Title + "\\" + lst[i];
                         if (File.Exists(OutFile))
                         {
                             File.Delete(OutFile);
@@ -1026,6 +1026,10 @@ namespace lormeza
                 fullpath = dlg.SelectedPath;
                 Util.CreateDirM(fullpath);
                 Util.set_initialDir_Rpt_PDF(fullpath);
+            }
+            else
+            {
+                return;
             }
 
             string fullpath2 = fullpath + "\\" + Title;
@@ -1090,8 +1094,8 @@ namespace lormeza
                 ExcelSpire excls = new ExcelSpire();
                 excls.ProgramID = ProgramID;
                 excls.Title = Title;
-                excls.Title2 = FieldNM3;
-                excls.FieldNM = Title2;
+                excls.Title2 = Title2;
+                excls.FieldNM = FieldNM3;
                 excls.ProgramID = ProgramID;
                 excls.FieldNMVal = FieldNMVal;
                 excls.div3Val = div3Val;
@@ -1105,8 +1109,8 @@ namespace lormeza
                 ExcelSpire2 excls = new ExcelSpire2();
                 excls.ProgramID = ProgramID;
                 excls.Title = Title;
-                excls.Title2 = FieldNM3;
-                excls.FieldNM = Title2;
+                excls.Title2 = Title2;
+                excls.FieldNM = FieldNM3;
                 excls.ProgramID = ProgramID;
                 excls.FieldNMVal = FieldNMVal;
                 excls.div3Val = div3Val;

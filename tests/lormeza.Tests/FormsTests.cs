@@ -624,6 +624,24 @@ namespace lormeza.Tests
             File.Delete(local);
             Click(rpt, "btnDownSub", 2000);
             Assert.True(File.Exists(local));
+
+            // 삭제 of the row takes its attachment from storage and from the register's folder.
+            Click(rpt, "btnDel", 2000);
+            Assert.Empty(Records("p2", "ReportA", "groups2"));
+            Assert.False(File.Exists(Stored("report^" + Gr + "^현장상주^대장02", key + "_a.pdf")));
+            Assert.False(File.Exists(local));
+        }
+
+        // J57: PDF with its folder dialog cancelled makes no report.
+        [Fact]
+        public void J57_CancelledPdfFolderMakesNoReport()
+        {
+            var rpt = Register(Main2(), "btnReportA", "list2", "FormReportA");
+            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../001_lormeza/"));
+            Directory.CreateDirectory(FSMain.ExePath + "ReadExcel2");
+            File.Copy(app + "ReadExcel2/03E_검측요청서처리대장.xlsx", FSMain.ExePath + "ReadExcel2/대장02.xlsx");
+            Click(rpt, "btnPDF", 2000);
+            Assert.False(File.Exists(FSMain.ExePath + "현장상주/Report/대장02/대장02대장.xlsx"));
         }
 
         [Fact]
