@@ -505,7 +505,7 @@ namespace lormeza
                 showPro.close(this.Text);
             }
         }
-        private void btnCheck_Click(object sender, EventArgs e)
+        private async void btnCheck_Click(object sender, EventArgs e)
         {
             string aKey = "단계별체크리스트";
             try
@@ -556,7 +556,7 @@ namespace lormeza
                     spireEx.pdf__ = "EXCEL";
                 }
                 // The export uses the fullkey of the record last loaded into the form.
-                spireEx.fmInsStepw_checkList(fullkey.Text);
+                await spireEx.fmInsStepw_checkList(fullkey.Text);
             }
             catch (Exception er)
             {

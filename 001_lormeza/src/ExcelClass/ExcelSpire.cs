@@ -1123,7 +1123,7 @@ namespace lormeza.ExcelClass
             }
         }
         //07단계별감리업무체크리스트
-        public async void fmInsStepw_checkList(string workid_, string dongkey, string dongname)
+        public async Task fmInsStepw_checkList(string workid_, string dongkey, string dongname)
         {
             ExcelDir_Output = FSMain.execelpath;
             Util.CreateDir_Business(business_name);
@@ -2418,7 +2418,7 @@ namespace lormeza.ExcelClass
                     showPro.showDes(pgid, "작업중=>03C 공사감리사진대장.." + i.ToString() + " / " + selectedRowHandlesFin.Length.ToString());
                     fmInsWork_photo_day("03C_공사감리사진대장");
                     showPro.showDes(pgid, "작업중=>03C 단계별감리업무체크리스트.." + i.ToString() + " / " + selectedRowHandlesFin.Length.ToString());
-                    fmInsStepw_checkList("03C_단계별감리업무체크리스트", "ALL", "ALL");
+                    await fmInsStepw_checkList("03C_단계별감리업무체크리스트", "ALL", "ALL");
                 }
                 else if (SavePath.Length > 1)
                 {

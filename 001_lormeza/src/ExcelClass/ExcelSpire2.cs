@@ -562,10 +562,10 @@ namespace lormeza.ExcelClass
         }
 
         /// <summary>
-        /// This is async void, so callers cannot await it. The workbook is saved or merged only
-        /// after the Firestore load finishes.
+        /// The workbook is saved or merged only after the Firestore load finishes, so callers
+        /// await the returned task before they reuse this object's fields.
         /// </summary>
-        public async void fmInsStepw_checkList(string workid_)
+        public async Task fmInsStepw_checkList(string workid_)
         {
             ExcelDir_Output = FSMain.execelpath;
             Util.CreateDir_Business(business_name);
@@ -3006,7 +3006,7 @@ namespace lormeza.ExcelClass
                     showPro.showDes(pgid, "작업중=>03C 공사감리사진대장.." + i.ToString() + " / " + selectedRowHandlesFin.Length.ToString());
                     fmInsWork_photo_day("03C_공사감리사진대장");
                     showPro.showDes(pgid, "작업중=>03C 단계별감리업무체크리스트.." + i.ToString() + " / " + selectedRowHandlesFin.Length.ToString());
-                    fmInsStepw_checkList("03C_단계별감리업무체크리스트");
+                    await fmInsStepw_checkList("03C_단계별감리업무체크리스트");
                 }
                 else if (FSMain.sRptTable[astart].ProgramID.ToString().Equals("03B"))
                 {

@@ -213,7 +213,7 @@ namespace lormeza.Module
         /// Exports the stage checklist for the selected building. Cancelling the folder dialog ends
         /// the handler without exporting.
         /// </summary>
-        private void btnCheck_Click(object sender, EventArgs e)
+        private async void btnCheck_Click(object sender, EventArgs e)
         {
             string progressMsg = "단계별 체크리스트";
             try
@@ -259,7 +259,7 @@ namespace lormeza.Module
                     exxls.pdf__ = "EXCEL";
                 }
 
-                exxls.fmInsStepw_checkList("단계별_비상주공사감리체크리스트", cdong.Text, lDongName.Text);
+                await exxls.fmInsStepw_checkList("단계별_비상주공사감리체크리스트", cdong.Text, lDongName.Text);
 
             }
             catch (Exception ex)
