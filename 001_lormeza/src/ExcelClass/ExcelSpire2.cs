@@ -2161,7 +2161,6 @@ namespace lormeza.ExcelClass
             for (int i = 0; i < FSMain.sWorkCheck_.Count(); i++)
             {
                 workcheck = FSMain.sWorkCheck_[i];
-                workbook.Worksheets.Add(workcheck.fullkey);
                 string OriginalFile = FSMain.ExePath + @"ReadExcel2\checklist2.xlsx";
                 addSheet_newfile(OriginalFile, workcheck.kong, workcheck.fullkey, sheetno);
 
